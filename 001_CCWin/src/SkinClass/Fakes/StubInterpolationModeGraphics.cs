@@ -1,0 +1,92 @@
+namespace CCWin.SkinClass.Fakes
+{
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System.Drawing.Drawing2D;
+    
+    
+    /// <summary>Stub type of CCWin.SkinClass.InterpolationModeGraphics </summary>
+    [DebuggerNonUserCodeAttribute()]
+    [DebuggerDisplayAttribute("Stub of InterpolationModeGraphics")]
+    [StubClassAttribute(typeof(global::CCWin.SkinClass.InterpolationModeGraphics))]
+    public class StubInterpolationModeGraphics : global::CCWin.SkinClass.InterpolationModeGraphics, IStub<global::CCWin.SkinClass.InterpolationModeGraphics>, IStubObservable, IPartialStub, IStub
+    {
+        #region Fields
+        
+        /// <summary>
+        /// Starts as false and is read and written only through CallBase.
+        /// </summary>
+        private bool ___callBase;
+        
+        /// <summary>
+        /// Stays null until assigned, so by default the shared current behavior is used.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+        
+        /// <summary>
+        /// Stays null until assigned, so by default the shared current observer is used.
+        /// </summary>
+        private IStubObserver ___instanceObserver;
+        #endregion
+        
+        #region Constructors
+        /// <summary>Initializes a new instance</summary>
+        public StubInterpolationModeGraphics(global::System.Drawing.Graphics graphics) : 
+                base(graphics) {
+            // The base constructor runs first with the given Graphics, so anything it does to that
+            // Graphics happens before the stub setup.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubInterpolationModeGraphics(global::System.Drawing.Graphics graphics, global::System.Drawing.Drawing2D.InterpolationMode newMode) : 
+                base(graphics, newMode) {
+            // The base constructor receives both the Graphics and newMode before the stub setup
+            // runs.
+            this.InitializeStub();
+        }
+        #endregion
+        #region Properties
+        
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>Initializes the stub</summary>
+        private void InitializeStub() {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        /// <remarks>If no specific behavior is set, the value from StubBehaviors.Current is used.</remarks>
+        public IStubBehavior InstanceBehavior {
+            get {
+                // This is looked up on each read, so a later change to StubBehaviors.Current is
+                // picked up here.
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver {
+            get {
+                // This is looked up on each read, so a later change to the current shared observer
+                // is picked up here.
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+        #endregion
+    }
+}

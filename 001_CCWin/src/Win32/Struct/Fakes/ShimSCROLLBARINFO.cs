@@ -1,0 +1,56 @@
+#pragma warning disable 1591
+#pragma warning disable 436
+
+namespace CCWin.Win32.Struct.Fakes
+{
+
+    /// <summary>
+    /// Shim for SCROLLBARINFO
+    /// </summary>
+    [System.Diagnostics.DebuggerDisplayAttribute("SCROLLBARINFO 的填充码")]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::CCWin.Win32.Struct.SCROLLBARINFO))]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class ShimSCROLLBARINFO : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase
+    {
+        /// <summary>
+        /// Private so no instance exists; SCROLLBARINFO is shimmed only as a type.
+        /// </summary>
+        private ShimSCROLLBARINFO() : 
+                base(typeof(global::CCWin.Win32.Struct.SCROLLBARINFO))
+        {
+        }
+
+        /// <summary>
+        /// 重置要使用的行为。
+        /// </summary>
+        public static void BehaveAsCurrent()
+        {
+            // Unshimmed members defer to ShimBehaviors.Current read at each call.
+            Behavior = Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
+        }
+
+        /// <summary>
+        /// 重置要使用的行为。
+        /// </summary>
+        public static void BehaveAsNotImplemented()
+        {
+            // Every SCROLLBARINFO member then throws instead of running.
+            Behavior = Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
+        }
+
+        /// <summary>
+        /// Sets the behavior.
+        /// </summary>
+        /// <value>
+        /// The behavior.
+        /// </value>
+        public static Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior
+        {
+            set
+            {
+                // Replaces the behavior for the whole type; write-only.
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::CCWin.Win32.Struct.SCROLLBARINFO), value);
+            }
+        }
+    }
+}

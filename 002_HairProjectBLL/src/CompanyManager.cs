@@ -1,0 +1,6 @@
+namespace HairProject.BLL
+{
+    class CompanyManager
+    {
+    }
+}
