@@ -8,6 +8,8 @@ namespace HairProjectCS
     /// </summary>
     internal class Context
     {
+        // Bytes per pixel of the 32bpp ARGB data that HairProcess locks.
+        public const int BPP = 4;
         public static int dlgDegree = 0;
         public static Bitmap bmpScr = null;
         public static Bitmap bmpDes = null;

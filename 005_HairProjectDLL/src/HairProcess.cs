@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
+using HairProjectCS;
 
 
 namespace HairProjectDLL
