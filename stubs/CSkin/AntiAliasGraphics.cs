@@ -1,0 +1,9 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin
+{
+    public class AntiAliasGraphics : global::System.IDisposable
+    {
+        public AntiAliasGraphics(global::System.Drawing.Graphics p0) { }
+        public void Dispose() { }
+    }
+}

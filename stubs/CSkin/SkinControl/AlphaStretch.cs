@@ -1,0 +1,9 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl
+{
+    public class AlphaStretch : global::System.IDisposable
+    {
+        public AlphaStretch(global::System.IntPtr p0, global::System.IntPtr p1, global::System.Drawing.Rectangle p2, global::System.Drawing.Rectangle p3, int p4, byte p5) { }
+        public void Dispose() { }
+    }
+}

@@ -1,0 +1,9 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl
+{
+    public class ColorBoxDesginer : global::System.Windows.Forms.Design.ControlDesigner
+    {
+        public ColorBoxDesginer() { }
+        public override global::System.Windows.Forms.Design.SelectionRules SelectionRules { get { return base.SelectionRules; } }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl
+{
+    public class FrmCapture : global::System.Windows.Forms.Form
+    {
+        public FrmCapture() { }
+        protected override void Dispose(bool disposing) { base.Dispose(disposing); }
+        public enum ButtonStatus { }
+    }
+}

@@ -1,0 +1,11 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl
+{
+    public interface IFileTransfersItemText
+    {
+        string CancelTransfers { get; }
+        string RefuseReceive { get; }
+        string Save { get; }
+        string SaveTo { get; }
+    }
+}

@@ -1,0 +1,11 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl.Internals
+{
+    public interface IEnumSTATDATA
+    {
+        void Clone(global::CCWin.SkinControl.Internals.IEnumSTATDATA[] ppenum);
+        void Next(int celt, global::CCWin.SkinControl.Internals.STATDATA rgelt, int[] pceltFetched);
+        void Reset();
+        void Skip(int celt);
+    }
+}

@@ -1,0 +1,9 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl.Internals
+{
+    public interface ISequentialStream
+    {
+        int Read(global::System.IntPtr pv, uint cb, out uint pcbRead);
+        int Write(global::System.IntPtr pv, uint cb, out uint pcbWritten);
+    }
+}

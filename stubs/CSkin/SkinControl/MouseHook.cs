@@ -1,0 +1,11 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl
+{
+    public class MouseHook
+    {
+        public MouseHook() { }
+        public delegate void MHookEventHandler(object sender, global::CCWin.SkinControl.MHookEventArgs e);
+        public static class MSLLHOOTSTRUCT { }
+        public static class POINT { }
+    }
+}

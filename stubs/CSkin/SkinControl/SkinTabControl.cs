@@ -1,0 +1,11 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl
+{
+    public class SkinTabControl : global::System.Windows.Forms.Control
+    {
+        public SkinTabControl() { }
+        public delegate void ClosedTabePageHandler(object sender, global::System.EventArgs e);
+        public delegate void ClosingTabePageHandler(object sender, global::System.EventArgs e);
+        public enum ePageImagePosition { }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl
+{
+    public class SmoothingModeGraphics : global::System.IDisposable
+    {
+        public SmoothingModeGraphics(global::System.Drawing.Graphics p0, global::System.Drawing.Drawing2D.SmoothingMode p1) { }
+        public SmoothingModeGraphics(global::System.Drawing.Graphics p0) { }
+        public void Dispose() { }
+    }
+}

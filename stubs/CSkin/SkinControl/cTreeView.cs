@@ -1,0 +1,9 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin.SkinControl
+{
+    public class cTreeView : global::System.IDisposable
+    {
+        public cTreeView(global::System.IntPtr p0, global::System.Drawing.Bitmap p1, global::System.Drawing.Bitmap p2, global::System.Drawing.Bitmap p3, global::System.Drawing.Bitmap p4, global::System.Drawing.Bitmap p5, global::System.Drawing.Bitmap p6, global::System.Drawing.Bitmap p7) { }
+        public void Dispose() { }
+    }
+}

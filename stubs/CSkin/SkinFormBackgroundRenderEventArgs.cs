@@ -1,0 +1,8 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin
+{
+    public class SkinFormBackgroundRenderEventArgs : global::System.Windows.Forms.PaintEventArgs
+    {
+        public SkinFormBackgroundRenderEventArgs(global::CCWin.TalteNiaMain p0, global::System.Drawing.Graphics p1, global::System.Drawing.Rectangle p2) : base(p1, p2) { }
+    }
+}

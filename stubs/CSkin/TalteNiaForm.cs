@@ -1,0 +1,12 @@
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+namespace CCWin
+{
+    public class TalteNiaForm : global::System.Windows.Forms.Form
+    {
+        public TalteNiaForm(global::CCWin.TalteNiaMain p0) { }
+        public class CommonClass
+        {
+            public CommonClass() { }
+        }
+    }
+}
