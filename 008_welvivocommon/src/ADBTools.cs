@@ -67,6 +67,7 @@ namespace welvivo.common
                 pro.StandardInput.WriteLine(cmd[i]);
             }
             pro.StandardInput.WriteLine("exit");
+            pro.StandardInput.Close();
 
            
 
@@ -216,7 +217,7 @@ namespace welvivo.common
         /// <returns>已安装的所有apk结果</returns>
         public string GetInstallAPKList()
         {
-            return ADB(@"shell pm -l ");
+            return ADB(@"shell pm list packages");
         }
 
 
@@ -331,8 +332,7 @@ namespace welvivo.common
         /// <returns>命令回显.</returns>
         public string FowordPort(int a, int b)
         {
-            // Argument order follows adb's "forward local remote".
-            return ADB("forward tcp:" + a + " tcp:" + b);
+            return ADB("forward tcp:" + b + " tcp:" + a);
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace welvivo.common
         public string StartAlarmService()
         {
             string s = @"com.obdetra.mp.service.services.CheckIsRunningService";
-            string package = @"com.obdetra.mp.service.services";
+            string package = @"com.obdetra.mp.service";
             return StartService(package,s);
         }
 
