@@ -422,7 +422,7 @@ namespace HairProjectDLL
                         bm.SetPixel(i, j, Color.FromArgb(hard, red, green, blue));
                     }
                     rank--;
-                    hard -= degree;
+                    hard = (byte)Math.Max(0, hard - degree);
                     if (hard < 0)
                         hard = 0;
                     if (hard > 255)
@@ -786,7 +786,7 @@ namespace HairProjectDLL
                         *(pixPtr) = blue;
                         *(pixPtr + 1) = green;
                         *(pixPtr + 2) = red;
-                        num8 = (byte)(d - mid * z);
+                        num8 = (byte)Math.Max(0, d - mid * z);
                         if (num8 < 0)
                         {
                             num8 = 0;
