@@ -1,7 +1,7 @@
 // Stand-in for System.Data.SqlClient (Microsoft SQL Server's client): a catalog is the SQLite file
 // "<catalog>.mdf" in the working folder, made from schema.sql when first opened. Only a server on this
-// machine (., (local), localhost, 127.0.0.1) can be reached. SqlClientFactory can be registered under
-// the invariant "System.Data.SqlClient" in a config file's <system.data><DbProviderFactories>.
+// machine (., (local), localhost, 127.0.0.1) can be reached. DbProviderFactories (stand-in beside this
+// file) hands out SqlClientFactory for "System.Data.SqlClient".
 using System.Data.Common;
 using System.IO;
 using System.Text.RegularExpressions;

@@ -166,7 +166,7 @@ namespace HairProject.BLL
             List<SO.HairStyleModel> list = new List<SO.HairStyleModel>();
             //获取发型库数据
             string sql = string.Format("select * from [HairStyleModel] where [Hid]={0} and  [Status]=0", mid);
-            DataTable dt = DBHelper.GetDataSet(sql);
+            DataTable dt = DBHelper.GetDataSet2(sql);
             foreach (DataRow row in dt.Rows)
             {
                 SO.HairStyleModel model = new SO.HairStyleModel();
@@ -207,7 +207,7 @@ namespace HairProject.BLL
         public static bool DelHairStyleModel(int id)
         {
             string sql = string.Format("update [HairStyleModel] set  [Status]=1 where [Hid]={0}", id);
-            int count = DBHelper.ExecuteCommand(sql);
+            int count = DBHelper.ExecuteCommand(sql, new SqlParameter[0]);
             if (count > 0)
             {
                 return true;
@@ -230,7 +230,7 @@ namespace HairProject.BLL
             string Hfeature = "";
             SO.HairStore store = new Model.HairStore();
             string sql = string.Format("select [Hfeature] from [HairStyleModel] where [Hid]={0}", Hid);
-            DataTable dt = DBHelper.GetDataSet(sql);
+            DataTable dt = DBHelper.GetDataSet2(sql);
             foreach (DataRow row in dt.Rows)
             {
                 Hfeature = Convert.ToString(row["Hfeature"]);

@@ -120,7 +120,7 @@ namespace HairProject.BLL
             List<SO.Jewelry> list = new List<SO.Jewelry>();
             //获取饰品数据
             string sql = string.Format("select * from [Jewelry] where [Jid]={0} and [Status]=0", jid);
-            DataTable dt = DBHelper.GetDataSet(sql);
+            DataTable dt = DBHelper.GetDataSet2(sql);
             foreach (DataRow row in dt.Rows)
             {
                 SO.Jewelry model = new SO.Jewelry();
@@ -195,7 +195,7 @@ namespace HairProject.BLL
         {
             SO.Jewelry sp = new SO.Jewelry();
             string sql = string.Format("update [Jewelry] set [Hxs]={0},[Hys]={1} where [Jid]={2}", hxs, hys, Jid);
-            int count = DBHelper.ExecuteCommand(sql);
+            int count = DBHelper.ExecuteCommand(sql, new SqlParameter[0]);
             return count;
         }
         #endregion
@@ -242,7 +242,7 @@ namespace HairProject.BLL
             int[] xy = new int[2];
             SO.Jewelry model = new SO.Jewelry();
             string sql = string.Format("select [Hxs] ,[Hys] from [Jewelry] where [Jid]={0}", jid);
-            DataTable dt = DBHelper.GetDataSet(sql);
+            DataTable dt = DBHelper.GetDataSet2(sql);
             foreach (DataRow row in dt.Rows)
             {
                 if (Convert.IsDBNull(row["Hxs"]))
@@ -310,7 +310,7 @@ namespace HairProject.BLL
         public static bool DelJewelry(int id)
         {
             string sql = string.Format("DELETE FROM  [Jewelry] where [Jid]={0}", id);
-            int count = DBHelper.ExecuteCommand(sql);
+            int count = DBHelper.ExecuteCommand(sql, new SqlParameter[0]);
             if (count > 0)
             {
                 return true;
@@ -330,7 +330,7 @@ namespace HairProject.BLL
             List<SO.Jewelry> list = new List<SO.Jewelry>();
             // Distinct visible types. The cast throws if a visible row has a null Jtype.
             string sql = string.Format("select distinct [Jtype] from [Jewelry] where [Status]=0");
-            DataTable dt = DBHelper.GetDataSet(sql);
+            DataTable dt = DBHelper.GetDataSet2(sql);
             foreach (DataRow row in dt.Rows)
             {
                 SO.Jewelry model = new SO.Jewelry();

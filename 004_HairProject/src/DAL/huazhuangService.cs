@@ -90,7 +90,7 @@ namespace HairProject.DAL
         public static bool DelHuazhuang(int id)
         {
             string sql = string.Format("delete from [huazhuang] where [hid]={0}", id);
-            int count = DBHelper.ExecuteCommand(sql);
+            int count = DBHelper.ExecuteCommand(sql, new SqlParameter[0]);
             if (count > 0)
             {
                 return true;
@@ -109,7 +109,7 @@ namespace HairProject.DAL
         {
             List<SO.huazhuang> list = new List<SO.huazhuang>();
             string sql = string.Format("select  [hid],[stype],[sweizhi],[filename],[memo] from [huazhuang] where [hid]={0}", jid);
-            DataTable dt = DBHelper.GetDataSet(sql);
+            DataTable dt = DBHelper.GetDataSet2(sql);
             // Only the first matching row is mapped. The list is empty when the id is not found.
             if (dt.Rows.Count != 0)
             {
