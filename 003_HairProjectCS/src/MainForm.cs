@@ -69,12 +69,12 @@ namespace HairProjectCS
 
         private void mnuWorkType_Click(object sender, EventArgs e)
         {
-            //TEMP new AddWorkTypeForm().ShowDialog();
+            new AddWorkTypeForm().ShowDialog();
         }
 
         private void mnuDiyAdd_Click(object sender, EventArgs e)
         {
-            //TEMP new DIYAddForm().ShowDialog();
+            new DIYAddForm().ShowDialog();
         }
 
         private void mnuExit_Click(object sender, EventArgs e)
