@@ -17,7 +17,7 @@ namespace HairProject.DAL
         /// </summary>
         public static bool AddHairStore(string hSex, string hAge, string hLength, string Hcurve, string hFeature, string hCount, string hQuality, string hColor, int status, string remarks, string Hpicture, string Hname, string Hmaterial, string HtypeName, double HxScale, double HyScale, string Hprice, string Hweight, string memo, string gongyi, string otime, string Brand)
         {
-            string strSql = "insert into [HairStore]([Hsex],[Hage],[Hlength],[Hcurve],[Hfeature],[Hcount],[Hquality],[Hcolor],[Status],[Remarks],[Hpicture],[Hmaterial],[HtypeName],[HxScale],[HyScale],[Hprice],[Hweight],[Memo],[Gongyi],[Opentime],[Brand],[Hname],[Creattime]) values(@Hsex,@Hage,@Hlength,@Hcurve,@Hfeature,@Hcount,@Hquality,@Hcolor,@Status,@Remarks,@Hpicture,@Hmaterial,@HtypeName,@HxScale,@HyScale,@Hprice,@Hweight,@Memo,@Gongyi,@Opentime,@Brand,@Hname,@Creattime)";
+            string strSql = "insert into [HairStore]([Hsex],[Hage],[Hlength],[Hcurve],[Hfeature],[Hcount],[Hquality],[Hcolor],[Status],[Remarks],[Hpicture1],[Hmaterial],[HtypeName],[Xscale],[Yscale],[Hprice],[Hweight],[Memo],[Gongyi],[Opentime],[Brand],[Hname],[Creattime]) values(@Hsex,@Hage,@Hlength,@Hcurve,@Hfeature,@Hcount,@Hquality,@Hcolor,@Status,@Remarks,@Hpicture,@Hmaterial,@HtypeName,@HxScale,@HyScale,@Hprice,@Hweight,@Memo,@Gongyi,@Opentime,@Brand,@Hname,@Creattime)";
             List<OleDbParameter> parameters = Parameters(hSex, hAge, hLength, Hcurve, hFeature, hCount, hQuality, hColor, status, remarks, Hpicture, Hmaterial, HtypeName, HxScale, HyScale, Hprice, Hweight, memo, gongyi, otime, Brand);
             parameters.Add(new OleDbParameter("@Hname", Hname ?? string.Empty));
             parameters.Add(new OleDbParameter("@Creattime", DateTime.Now.ToString("yyyy-MM-dd")));
@@ -62,11 +62,11 @@ namespace HairProject.DAL
         public static string getHairStoreFace(int Hid)
         {
             string picture = "";
-            string strSql = string.Format("select [Hpicture] from [HairStore] where [Hid]={0}", Hid);
+            string strSql = string.Format("select [Hpicture1] from [HairStore] where [Hid]={0}", Hid);
             DataTable dt = DBHelper.GetDataSet(strSql);
             foreach (DataRow row in dt.Rows)
             {
-                picture = Convert.ToString(row["Hpicture"]);
+                picture = Convert.ToString(row["Hpicture1"]);
             }
             return picture;
         }
@@ -130,7 +130,7 @@ namespace HairProject.DAL
         /// </summary>
         public static int UpdHairStore(string hsex, string hage, string hlength, string Hcurve, string hfeature, string hcount, string hquality, string hcolor, int status, string remarks, string Hpicture, int Hid, string Hmaterial, string HtypeName, double HxScale, double HyScale, string Hprice, string Hweight, string memo, string gongyi, string opentime, string brand)
         {
-            string strSql = "update [HairStore] set [Hsex]=@Hsex,[Hage]=@Hage,[Hlength]=@Hlength,[Hcurve]=@Hcurve,[Hfeature]=@Hfeature,[Hcount]=@Hcount,[Hquality]=@Hquality,[Hcolor]=@Hcolor,[Status]=@Status,[Remarks]=@Remarks,[Hpicture]=@Hpicture,[Hmaterial]=@Hmaterial,[HtypeName]=@HtypeName,[HxScale]=@HxScale,[HyScale]=@HyScale,[Hprice]=@Hprice,[Hweight]=@Hweight,[Memo]=@Memo,[Gongyi]=@Gongyi,[Opentime]=@Opentime,[Brand]=@Brand where [Hid]=@Hid";
+            string strSql = "update [HairStore] set [Hsex]=@Hsex,[Hage]=@Hage,[Hlength]=@Hlength,[Hcurve]=@Hcurve,[Hfeature]=@Hfeature,[Hcount]=@Hcount,[Hquality]=@Hquality,[Hcolor]=@Hcolor,[Status]=@Status,[Remarks]=@Remarks,[Hpicture1]=@Hpicture,[Hmaterial]=@Hmaterial,[HtypeName]=@HtypeName,[Xscale]=@HxScale,[Yscale]=@HyScale,[Hprice]=@Hprice,[Hweight]=@Hweight,[Memo]=@Memo,[Gongyi]=@Gongyi,[Opentime]=@Opentime,[Brand]=@Brand where [Hid]=@Hid";
             List<OleDbParameter> parameters = Parameters(hsex, hage, hlength, Hcurve, hfeature, hcount, hquality, hcolor, status, remarks, Hpicture, Hmaterial, HtypeName, HxScale, HyScale, Hprice, Hweight, memo, gongyi, opentime, brand);
             parameters.Add(new OleDbParameter("@Hid", Hid));
             return DBHelper.ExecuteCommand(strSql, parameters.ToArray());
@@ -284,12 +284,12 @@ namespace HairProject.DAL
                 model.Creattime = row["Creattime"].ToString();
                 model.Status = Convert.ToInt32(row["Status"]);
                 model.Remarks = row["Remarks"].ToString();
-                model.Hpicture1 = row["Hpicture"].ToString();
+                model.Hpicture1 = row["Hpicture1"].ToString();
                 model.Hname = row["Hname"].ToString();
                 model.Hmaterial = row["Hmaterial"].ToString();
                 model.HtypeName = row["HtypeName"].ToString();
-                model.Xscale = Convert.ToInt32(row["HxScale"]);
-                model.Yscale = Convert.ToInt32(row["HyScale"]);
+                model.Xscale = Convert.ToInt32(row["Xscale"]);
+                model.Yscale = Convert.ToInt32(row["Yscale"]);
                 model.Hprice = row["Hprice"].ToString();
                 model.Hweight = row["Hweight"].ToString();
                 model.Memo = row["Memo"].ToString();
