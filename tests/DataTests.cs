@@ -39,6 +39,7 @@ namespace Tests
             Assert.Equal("b", DBHelper.GetDataSet("select * from [Roles] where rid=" + id).Rows[0]["Remark"]);
             Assert.Equal(n, DBHelper.GetDataSet("select rname from [Roles] where rid=@id", new OleDbParameter("@id", id)).Rows[0][0]);
             Assert.Null(DBHelper.GetDataSet("select * from [NoSuchTable]"));
+            Assert.Null(DBHelper.GetReader("select * from [NoSuchTable]"));
         }
 
         [Fact]
