@@ -1,9 +1,12 @@
+extern alias hp;
 using System;
+using System.Data;
 using System.Linq;
 using HairProject.BLL;
 using HairProject.DAL;
 using HairProject.Model;
 using Xunit;
+using SqlParameter = hp::System.Data.SqlClient.SqlParameter;
 
 namespace Tests
 {
@@ -50,7 +53,7 @@ namespace Tests
             Assert.Contains(HairStoreManager.GetHairStorePic("女", "大", "齐眉", "青年", "假发"), h => h.Hid == hs.Hid);
             Assert.Contains(HairStoreManager.GetHairStorePic("女", "长", "齐眉", "青年", "真发", "假发"), h => h.Hid == hs.Hid);
             Assert.Contains(HairStoreManager.GetTpHairStorePic("女", "长", "齐眉", "青年", "真发", "假发"), h => h.Hid == hs.Hid);
-            Assert.Contains(HairStoreManager.GetHairStore("长", "女", DateTime.Now.ToString("yyyy-MM")).Rows.Cast<System.Data.DataRow>(),
+            Assert.Contains(HairStoreManager.GetHairStore("长", "女", DateTime.Now.ToString("yyyy-MM")).Rows.Cast<DataRow>(),
                 r => Convert.ToInt32(r["Hid"]) == hs.Hid);
 
             Assert.Equal(1, HairStoreManager.UpdHairStore("女", "青年", "短", "大", "齐眉", "多", "好", "黑", 0, "r", "front.png", hs.Hid,
@@ -58,9 +61,14 @@ namespace Tests
             Assert.Equal("短", HairStoreManager.GetAll(hs.Hid).Single().Hlength);
             Assert.Equal("memo2", HairStoreManager.getHairStoreMemo(hs.Hid));
 
+            DBHelper.ExecuteCommand("insert into [HairStore] ([Hsex],[HtypeName],[Hname],[Creattime],[Status]) values ('女','假发',@n,'2031-07-09',0)", new SqlParameter("@n", name));
+            Assert.Contains(HairStoreManager.GetSqlHairStoreAll("女", "假发", "31-07").Rows.Cast<DataRow>(), r => (string)r["Hname"] == name);
+            Assert.Contains(HairStoreManager.GetSqlHairStoreAll("", "", "").Rows.Cast<DataRow>(), r => (string)r["Hname"] == name);
+            Assert.Empty(HairStoreManager.GetSqlHairStoreAll("男", "", "").Rows.Cast<DataRow>().Where(r => (string)r["Hname"] == name));
+
             Assert.True(HairStoreManager.DelHairStore(hs.Hid));
             Assert.Empty(HairStoreManager.GetAll(hs.Hid));
-            Assert.DoesNotContain(HairStoreManager.GetHairStoreAll().Rows.Cast<System.Data.DataRow>(), r => Convert.ToInt32(r["Hid"]) == hs.Hid);
+            Assert.DoesNotContain(HairStoreManager.GetHairStoreAll().Rows.Cast<DataRow>(), r => Convert.ToInt32(r["Hid"]) == hs.Hid);
         }
 
         [Fact]
@@ -164,6 +172,98 @@ namespace Tests
             Assert.Equal(id, HairStoreModelNumberManager.GetHairStoreModelNumber("HName").Single(x => x.HName == renamed).HId);
             Assert.True(HairStoreModelNumberManager.DelHairStoreModelNum(id));
             Assert.DoesNotContain(HairStoreModelNumberManager.GetHairStoreModelNumber("HName"), x => x.HId == id);
+        }
+    
+        [Fact]
+        public void RolesAndUsersManagers_RefuseDuplicateNames_AndCheckThePassword()
+        {
+            string role = Uniq("r"), user = Uniq("u");
+            Assert.True(RolesManager.AddRoles(role, "a"));
+            Assert.False(RolesManager.AddRoles(role, "b"));
+            int rid = RolesManager.GetRoles(role).Single().Rid;
+            Assert.Equal(1, RolesManager.UpRoles(rid, role, "c"));
+            Assert.Equal("c", RolesManager.GetRolesById(rid).Single().Remark);
+            Assert.Contains(RolesManager.GetRoles(), x => x.Rid == rid);
+            Assert.True(RolesManager.DelRoles(rid));
+
+            Assert.True(UsersManager.AddUser(user, "p", "co", role, ""));
+            Assert.False(UsersManager.AddUser(user, "q", "co", role, ""));
+            Assert.True(UsersManager.SelUser(user, "p"));
+            Assert.False(UsersManager.SelUser(user, "q"));
+            Assert.True(UsersManager.UpdUser(user, "q", "co", role, "x"));
+            Assert.True(UsersManager.SelUser(user, "q"));
+            Assert.Contains(UsersManager.GetUser(), x => x.Name == user);
+            Assert.Single(UsersManager.SelUserByName(user));
+            Assert.True(UsersManager.DelUser(user));
+            Assert.False(UsersManager.SelUser(user, "q"));
+        }
+
+        [Fact]
+        public void PersonnelManager_AddsFindsChangesAndDeletes()
+        {
+            string name = Uniq("p");
+            Assert.True(PersonnelManager.AddPersonnel(name, "女", "1990-01-01", "C" + name, "2020-01-01", "", 0, "123", "3", "addr", "剪发", "", "p.png"));
+            int pid = Convert.ToInt32(PersonnelManager.GetPersonnel(name, "").Rows[0]["Pid"]);
+            Assert.Equal(1, PersonnelManager.UpdPersonnel(pid, name, "女", "1990-01-01", "C" + name, "2020-01-01", "", 0, "456", "4", "addr", "染发", "", "p.png"));
+            Assert.Equal("染发", PersonnelManager.GetPersonnelById(pid).Single().Pworktype);
+            Assert.True(PersonnelManager.DelPersonnel(pid));
+            Assert.Empty(PersonnelManager.GetPersonnelById(pid));
+        }
+
+        [Fact]
+        public void HairStyleModelJewelryAndMakeUpManagers_AddFindChangeAndDelete()
+        {
+            string n = Uniq("s");
+            Assert.True(HairStyleModelManager.AddHairStyleModel("女", "F" + n, n, "", "h.png", "u"));
+            int hid = HairStyleModelManager.GetHairStyleModelByFeature("女", "F" + n).Single().Hid;
+            Assert.Single(HairStyleModelManager.GetHairStyleModel("女", "F" + n).Rows);
+            Assert.Single(HairStyleModelManager.GetSqlModelStoreAll("女", "F" + n, "").Rows);
+            Assert.Equal(1, HairStyleModelManager.UpdHairStyleModel("女", "F" + n, n, "r", "i.png", "u", hid));
+            Assert.Equal("i.png", HairStyleModelManager.GetAllModel(hid).Single().Hphotos);
+            Assert.Equal("F" + n, HairStyleModelManager.getHairStyleModelFace(hid));
+            Assert.True(HairStyleModelManager.DelHairStyleModel(hid));
+            Assert.Empty(HairStyleModelManager.GetAllModel(hid));
+
+            Assert.True(JewelryManager.AddJewelry(n, "T" + n, 0, "", "j.png", "金", "", "", "", ""));
+            int jid = Convert.ToInt32(JewelryManager.GetJewelry("T" + n, "").Rows[0]["Jid"]);
+            Assert.Single(JewelryManager.GetAllJewelry("T" + n, n, "").Rows);
+            Assert.Equal(1, JewelryManager.UpdJewelry(n, "T" + n, 0, "", "k.png", "银", "", "", "", "", jid));
+            Assert.Equal("k.png", JewelryManager.GetAllJewelry(jid).Single().Jpicurl);
+            Assert.Contains(JewelryManager.GetJewelry(), x => x.Jtype == "T" + n);
+            Assert.True(JewelryManager.DelJewelry(jid));
+            Assert.Empty(JewelryManager.GetAllJewelry(jid));
+
+            Assert.True(huazhuangManager.Addhuazhuang(n, "眼", "e.png", ""));
+            int zid = Convert.ToInt32(huazhuangManager.GetHuazhuang(n, "眼").Rows[0]["hid"]);
+            Assert.Equal(1, huazhuangManager.Updhuazhuang(n, "唇", "l.png", "", zid));
+            Assert.Equal("唇", huazhuangManager.GetAllhuazhuang(zid).Single().sweizhi);
+            Assert.True(huazhuangManager.DelHuazhuang(zid));
+            Assert.Empty(huazhuangManager.GetAllhuazhuang(zid));
+        }
+
+        [Fact]
+        public void NamesManager_ListsTheWigsFiledUnderAName()
+        {
+            string n = Uniq("n"), brand = Uniq("b");
+            Assert.True(NamesManager.AddNames(new Names { Tname = n }));
+            Assert.Contains(NamesManager.SelAllNames(), x => x.Tname == n);
+            Assert.True(HairStoreManager.AddHairStore("女", "", "长", "", "", "", "", "", 0, "", "", n, "", "", 0, 0, "", "", "", "手织", "", brand));
+            Assert.Equal(brand, NamesManager.selHairStoreByName(n).Single().Brand);
+            Assert.Contains(NamesManager.selHairByBrand(), x => x.Brand == brand);
+            Assert.Equal("手织", NamesManager.selHairByGongyi(brand).Single().Gongyi);
+            Assert.Equal("长", NamesManager.selHairByBLength(brand, "手织").Single().Hlength);
+        }
+
+        [Fact]
+        public void EditionDiyAndBackgroundManagers_ListTheServersRows()
+        {
+            string n = Uniq("e");
+            DBHelper.ExecuteCommand("insert into [Edition] (Ename,Eaddress,Ecreattime) values (@n,'HairProjectCS.exe','2032-01-02')", new SqlParameter("@n", n));
+            DBHelper.ExecuteCommand("insert into [Diy] (DType,DName,DTime) values (@n,'d','2032-01-02')", new SqlParameter("@n", n));
+            DBHelper.ExecuteCommand("insert into [background] (BType,BImage) values (@n,'b.png')", new SqlParameter("@n", n));
+            Assert.Contains(EditionManager.getSqlEditionAll("2032-01").Rows.Cast<DataRow>(), r => (string)r["Ename"] == n);
+            Assert.Single(DIYManager.GetAllDIY(n, "2032").Rows);
+            Assert.Equal("b.png", BGManager.GetAllBG(n).Rows[0]["BImage"]);
         }
     }
 }
