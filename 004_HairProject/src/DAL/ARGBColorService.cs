@@ -78,8 +78,8 @@ namespace HairProject.DAL
         /// </summary>
         public static int DeletColor(int id)
         {
-            string strSql = string.Format("delete from [ARGBColor] where [ID]={0}", id);
-            return DBHelper.ExecuteCommand(strSql);
+            string strSql = "delete from [ARGBColor] where [ID]=@ID";
+            return DBHelper.ExecuteCommand(strSql, new OleDbParameter("@ID", id));
         }
 
         /// <summary>
@@ -87,8 +87,8 @@ namespace HairProject.DAL
         /// </summary>
         public static DataTable QueryColor(int id)
         {
-            string strSql = string.Format("select * from [ARGBColor] where [ID]={0}", id);
-            return DBHelper.GetDataSet(strSql);
+            string strSql = "select * from [ARGBColor] where [ID]=@ID";
+            return DBHelper.GetDataSet(strSql, new OleDbParameter("@ID", id));
         }
     }
 }

@@ -31,8 +31,8 @@ namespace HairProject.DAL
         public static List<ClientHistoryImage> GetClientHistoryImage(int cid)
         {
             List<ClientHistoryImage> list = new List<ClientHistoryImage>();
-            string strSql = string.Format("select * from [ClientHistoryImage] where [CId]={0}", cid);
-            DataTable dt = DBHelper.GetDataSet(strSql);
+            string strSql = "select * from [ClientHistoryImage] where [CId]=@CId";
+            DataTable dt = DBHelper.GetDataSet(strSql, new OleDbParameter("@CId", cid));
             foreach (DataRow row in dt.Rows)
             {
                 ClientHistoryImage image = new ClientHistoryImage();
@@ -49,8 +49,8 @@ namespace HairProject.DAL
         /// </summary>
         public static bool delClientHistoryImage(int id)
         {
-            string strSql = string.Format("delete from [ClientHistoryImage] where [Id]={0}", id);
-            return DBHelper.ExecuteCommand(strSql) > 0;
+            string strSql = "delete from [ClientHistoryImage] where [Id]=@Id";
+            return DBHelper.ExecuteCommand(strSql, new OleDbParameter("@Id", id)) > 0;
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace HairProject.DAL
         /// </summary>
         public static bool delClientHistoryImageBycid(int cid)
         {
-            string strSql = string.Format("delete from [ClientHistoryImage] where [CId]={0}", cid);
-            return DBHelper.ExecuteCommand(strSql) > 0;
+            string strSql = "delete from [ClientHistoryImage] where [CId]=@CId";
+            return DBHelper.ExecuteCommand(strSql, new OleDbParameter("@CId", cid)) > 0;
         }
     }
 }

@@ -83,8 +83,8 @@ namespace HairProject.DAL
         public static List<Client> GetClient(int cid)
         {
             List<Client> list = new List<Client>();
-            string strSql = string.Format("select * from [Client] where [Cid]={0} and [DelStatus]=0", cid);
-            DataTable dt = DBHelper.GetDataSet(strSql);
+            string strSql = "select * from [Client] where [Cid]=@Cid and [DelStatus]=0";
+            DataTable dt = DBHelper.GetDataSet(strSql, new OleDbParameter("@Cid", cid));
             foreach (DataRow row in dt.Rows)
             {
                 list.Add(ToClient(row));
@@ -110,8 +110,8 @@ namespace HairProject.DAL
         /// </summary>
         public static bool DelClient(int cId)
         {
-            string strSql = string.Format("update [Client] set [DelStatus]=1 where [Cid]={0}", cId);
-            return DBHelper.ExecuteCommand(strSql) > 0;
+            string strSql = "update [Client] set [DelStatus]=1 where [Cid]=@Cid";
+            return DBHelper.ExecuteCommand(strSql, new OleDbParameter("@Cid", cId)) > 0;
         }
 
         /// <summary>
@@ -120,8 +120,8 @@ namespace HairProject.DAL
         public static string getClientFace(int Cid)
         {
             string head = "";
-            string strSql = string.Format("select [Chead] from [Client] where [Cid]={0}", Cid);
-            DataTable dt = DBHelper.GetDataSet(strSql);
+            string strSql = "select [Chead] from [Client] where [Cid]=@Cid";
+            DataTable dt = DBHelper.GetDataSet(strSql, new OleDbParameter("@Cid", Cid));
             foreach (DataRow row in dt.Rows)
             {
                 head = Convert.ToString(row["Chead"]);
@@ -134,8 +134,8 @@ namespace HairProject.DAL
         /// </summary>
         public static DataTable getClientById(int Cid)
         {
-            string strSql = string.Format("select * from [Client] where [Cid]={0} and [DelStatus]=0", Cid);
-            return DBHelper.GetDataSet(strSql);
+            string strSql = "select * from [Client] where [Cid]=@Cid and [DelStatus]=0";
+            return DBHelper.GetDataSet(strSql, new OleDbParameter("@Cid", Cid));
         }
 
         #region 顾客含图片查询(码师)

@@ -65,8 +65,8 @@ namespace HairProject.DAL
         /// </summary>
         public static bool DelHairMaterial(int id)
         {
-            string strSql = string.Format("delete from [HairMaterial] where [MaterialID]={0}", id);
-            return DBHelper.ExecuteCommand(strSql) > 0;
+            string strSql = "delete from [HairMaterial] where [MaterialID]=@MaterialID";
+            return DBHelper.ExecuteCommand(strSql, new OleDbParameter("@MaterialID", id)) > 0;
         }
 
         private static List<HairMaterial> ToList(DataTable dt)

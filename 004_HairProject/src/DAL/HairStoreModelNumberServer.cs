@@ -65,8 +65,8 @@ namespace HairProject.DAL
         /// </summary>
         public static bool DelHairStoreModelNum(int hid)
         {
-            string strSql = string.Format("delete from [HairStoreModelNumber] where [HId]={0}", hid);
-            return DBHelper.ExecuteCommand(strSql) > 0;
+            string strSql = "delete from [HairStoreModelNumber] where [HId]=@HId";
+            return DBHelper.ExecuteCommand(strSql, new OleDbParameter("@HId", hid)) > 0;
         }
 
         private static List<HairStoreModelNumber> ToList(DataTable dt)

@@ -31,8 +31,8 @@ namespace HairProject.DAL
         public static string getHairStoreMemo(int Hid)
         {
             string memo = "";
-            string strSql = string.Format("select [Memo] from [HairStore] where [Hid]={0}", Hid);
-            DataTable dt = DBHelper.GetDataSet(strSql);
+            string strSql = "select [Memo] from [HairStore] where [Hid]=@Hid";
+            DataTable dt = DBHelper.GetDataSet(strSql, new OleDbParameter("@Hid", Hid));
             foreach (DataRow row in dt.Rows)
             {
                 memo = Convert.ToString(row["Memo"]);
@@ -62,8 +62,8 @@ namespace HairProject.DAL
         public static string getHairStoreFace(int Hid)
         {
             string picture = "";
-            string strSql = string.Format("select [Hpicture1] from [HairStore] where [Hid]={0}", Hid);
-            DataTable dt = DBHelper.GetDataSet(strSql);
+            string strSql = "select [Hpicture1] from [HairStore] where [Hid]=@Hid";
+            DataTable dt = DBHelper.GetDataSet(strSql, new OleDbParameter("@Hid", Hid));
             foreach (DataRow row in dt.Rows)
             {
                 picture = Convert.ToString(row["Hpicture1"]);
@@ -141,8 +141,8 @@ namespace HairProject.DAL
         /// </summary>
         public static List<HairStore> GetAll(int hid)
         {
-            string strSql = string.Format("select * from [HairStore] where [Hid]={0} and [Status]=0", hid);
-            return ToList(DBHelper.GetDataSet(strSql));
+            string strSql = "select * from [HairStore] where [Hid]=@Hid and [Status]=0";
+            return ToList(DBHelper.GetDataSet(strSql, new OleDbParameter("@Hid", hid)));
         }
 
         /// <summary>
@@ -150,8 +150,8 @@ namespace HairProject.DAL
         /// </summary>
         public static bool DelHairStore(int id)
         {
-            string strSql = string.Format("update [HairStore] set [Status]=1 where [Hid]={0}", id);
-            return DBHelper.ExecuteCommand(strSql) > 0;
+            string strSql = "update [HairStore] set [Status]=1 where [Hid]=@Hid";
+            return DBHelper.ExecuteCommand(strSql, new OleDbParameter("@Hid", id)) > 0;
         }
 
         /// <summary>
