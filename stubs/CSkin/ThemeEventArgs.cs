@@ -1,7 +1,7 @@
 // Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
 namespace CCWin
 {
-    public class ThemeEventArgs
+    public class ThemeEventArgs : global::System.EventArgs
     {
         public ThemeEventArgs(global::CCWin.TalteNiaMain p0) { }
     }

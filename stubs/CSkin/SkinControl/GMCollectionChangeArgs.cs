@@ -1,7 +1,7 @@
 // Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
 namespace CCWin.SkinControl
 {
-    public class GMCollectionChangeArgs
+    public class GMCollectionChangeArgs : global::System.EventArgs
     {
         public GMCollectionChangeArgs(global::CCWin.SkinControl.GMCollectionChangeAction p0, object p1) { }
         public GMCollectionChangeArgs(global::CCWin.SkinControl.GMCollectionChangeAction p0, int p1, object p2, object p3, object p4) { }

@@ -1,7 +1,7 @@
 // Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
 namespace CCWin.SkinControl
 {
-    public class HotKeyEventArgs
+    public class HotKeyEventArgs : global::System.EventArgs
     {
         public HotKeyEventArgs(global::CCWin.SkinControl.KeyModifiers p0, global::System.Windows.Forms.Keys p1) { }
     }

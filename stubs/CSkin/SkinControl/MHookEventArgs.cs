@@ -1,7 +1,7 @@
 // Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
 namespace CCWin.SkinControl
 {
-    public class MHookEventArgs
+    public class MHookEventArgs : global::System.EventArgs
     {
         public MHookEventArgs(global::CCWin.SkinControl.ButtonStatus p0, int p1, int p2) { }
     }

@@ -1,7 +1,7 @@
 // Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
 namespace CCWin.SkinControl
 {
-    public class SysButtonEventArgs
+    public class SysButtonEventArgs : global::System.EventArgs
     {
         public SysButtonEventArgs(global::CCWin.CmSysButton p0) { }
     }
