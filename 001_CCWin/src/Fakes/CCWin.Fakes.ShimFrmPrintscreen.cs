@@ -1,4 +1,5 @@
 namespace CCWin.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     
     
     public partial class ShimFrmPrintscreen : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.FrmPrintscreen> {

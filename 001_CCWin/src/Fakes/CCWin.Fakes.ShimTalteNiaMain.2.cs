@@ -54,23 +54,23 @@ namespace CCWin.Fakes {
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CCWin.TalteNiaMain, global::CCWin.SkinClass.SkinFormRenderer> RendererGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CCWin.TalteNiaMain, global::CCWin.SkinFormRenderer> RendererGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Renderer", 20)]
                 set {
                     // Inside the delegate, reading Renderer on the same window runs this delegate
                     // again and recurses. ShimsContext.ExecuteWithoutShims is the usual way to
                     // reach the real getter from inside a detour.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::CCWin.TalteNiaMain), ((object)(null)), "get_Renderer", typeof(global::CCWin.SkinClass.SkinFormRenderer));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::CCWin.TalteNiaMain), ((object)(null)), "get_Renderer", typeof(global::CCWin.SkinFormRenderer));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.TalteNiaMain, global::CCWin.SkinClass.SkinFormRenderer> RendererSetSkinFormRenderer {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.TalteNiaMain, global::CCWin.SkinFormRenderer> RendererSetSkinFormRenderer {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Renderer", 20)]
                 set {
                     // Shimming the setter leaves the real getter in place. A test that sets
                     // Renderer and reads it back gets whatever the window already held, unless
                     // RendererGet is shimmed too and shares state with this delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::CCWin.TalteNiaMain), ((object)(null)), "set_Renderer", typeof(void), typeof(global::CCWin.SkinClass.SkinFormRenderer));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::CCWin.TalteNiaMain), ((object)(null)), "set_Renderer", typeof(void), typeof(global::CCWin.SkinFormRenderer));
                 }
             }
             

@@ -17,7 +17,6 @@ namespace CCWin.Fakes
     /// <summary>TalteNiaMain 的填充码</summary>
     [DebuggerDisplay("TalteNiaMain 的填充码")]
     [ShimClassAttribute(typeof(TalteNiaMain))]
-    [DebuggerNonUserCode()]
     public partial class ShimTalteNiaMain : ShimBase<TalteNiaMain>
     {
         /// <summary>用于为实例方法创建填充的帮助程序类</summary>

@@ -12,8 +12,7 @@ namespace CCWin.Fakes
     /// </summary>
     [DebuggerDisplay("TalteNiaMain 的填充码")]
     [ShimClass(typeof(global::CCWin.TalteNiaMain))]
-    [DebuggerNonUserCode]
-    public class ShimTalteNiaMain : ShimBase<global::CCWin.TalteNiaMain>
+    public partial class ShimTalteNiaMain : ShimBase<global::CCWin.TalteNiaMain>
     {
         /// <summary>
         /// Each static shim here replaces a non-public static member of TalteNiaMain for every caller

@@ -19,7 +19,7 @@ namespace CCWin.Fakes {
     [System.Diagnostics.DebuggerNonUserCode()]
     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::CCWin.FrmPrintscreen))]
     [System.Diagnostics.DebuggerDisplay("FrmPrintscreen 的填充码")]
-    public class ShimFrmPrintscreen : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.FrmPrintscreen> {
+    public partial class ShimFrmPrintscreen : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.FrmPrintscreen> {
         
         /// <summary>创建 ShimFrmPrintscreen 实例</summary>
         public ShimFrmPrintscreen() {

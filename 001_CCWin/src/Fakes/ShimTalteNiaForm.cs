@@ -1,6 +1,7 @@
 namespace CCWin.Fakes
 {
     using CCWin;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.ComponentModel;

@@ -368,20 +368,20 @@ namespace CCWin.Fakes
 		/// The delegate's SkinFormColorTable is returned to callers as is, including null if the
 		/// delegate returns null.
 		/// </summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CCWin.SkinClass.SkinFormColorTable> ColortableGet
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CCWin.SkinFormColorTable> ColortableGet
 		{
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_Colortable", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::CCWin.TalteNiaMain, global::CCWin.SkinClass.SkinFormColorTable>(value),typeof(global::CCWin.TalteNiaMain), Instance, "get_Colortable", typeof(global::CCWin.SkinClass.SkinFormColorTable));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::CCWin.TalteNiaMain, global::CCWin.SkinFormColorTable>(value),typeof(global::CCWin.TalteNiaMain), Instance, "get_Colortable", typeof(global::CCWin.SkinFormColorTable));
 			}
 		}
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.SkinClass.SkinFormColorTable> ColortableSetSkinFormColorTable
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.SkinFormColorTable> ColortableSetSkinFormColorTable
 		{
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_Colortable", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::CCWin.TalteNiaMain, global::CCWin.SkinClass.SkinFormColorTable>(value),typeof(global::CCWin.TalteNiaMain), Instance, "set_Colortable", typeof(void),typeof(global::CCWin.SkinClass.SkinFormColorTable));
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::CCWin.TalteNiaMain, global::CCWin.SkinFormColorTable>(value),typeof(global::CCWin.TalteNiaMain), Instance, "set_Colortable", typeof(void),typeof(global::CCWin.SkinFormColorTable));
 			}
 		}
 		/// <summary>

@@ -14,7 +14,7 @@ namespace CCWin.Fakes
     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(TalteNiaMain))]
     [DebuggerNonUserCode()]
     [DebuggerDisplay("TalteNiaMain 的填充码")]
-    public class ShimTalteNiaMain : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<TalteNiaMain>
+    public partial class ShimTalteNiaMain : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<TalteNiaMain>
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace CCWin.Fakes {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::CCWin.SkinFormRenderer))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of SkinFormRenderer")]
-    public class StubSkinFormRenderer : global::CCWin.SkinFormRenderer, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::CCWin.SkinFormRenderer>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public partial class StubSkinFormRenderer : global::CCWin.SkinFormRenderer, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::CCWin.SkinFormRenderer>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         /// <summary>
         /// Defaults to false. None of the overrides in this class read it.
         /// </summary>

@@ -1,4 +1,5 @@
 namespace CCWin.SkinClass.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     /// <summary>对 <see cref="CCWin.SkinClass.FastBitmap"/> 的填充程序。</summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.DebuggerDisplay("FastBitmap 的填充码")]

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using CCWin.SkinClass;
 

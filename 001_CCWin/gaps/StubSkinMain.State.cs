@@ -1,0 +1,180 @@
+// Fills a gap in the fakes: the state of StubSkinMain (constructor, CallBase, behaviour, observer and the
+// delegate fields its members read) is in none of the fakes' files. Written from what its members use
+// (StubSkinMain.2.cs, StubSkinMain.cs).
+using CCWin;
+using Microsoft.QualityTools.Testing.Fakes.Instances;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using System.Drawing;
+using System.Windows.Forms;
+using System;
+
+namespace CCWin.Fakes
+{
+    public partial class StubSkinMain
+    {
+        private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        public StubSkinMain()
+        {
+        }
+
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip> ContextMenuStripGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip> ContextMenuStripSetContextMenuStrip;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject> CreateAccessibilityInstance01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection> CreateControlsInstance01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CreateHandle01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.CreateParams> CreateParamsGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> CursorGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor> CursorSetCursor;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> DefWndProcMessageRef;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> DefaultCursorGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImeMode> DefaultImeModeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Padding> DefaultMarginGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultMaximumSizeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultMinimumSizeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Padding> DefaultPaddingGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultSizeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DestroyHandle01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> DisplayRectangleGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DockStyle> DockGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DockStyle> DockSetDockStyle;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ScaleChildrenGet;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified> ScaleControlSizeFBoundsSpecified;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> ScaleCoreSingleSingle;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Control, global::System.Drawing.Point> ScrollToControlControl;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> SelectBooleanBoolean;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int, global::System.Windows.Forms.BoundsSpecified> SetBoundsCoreInt32Int32Int32Int32BoundsSpecified;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> SetClientSizeCoreInt32Int32;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> SetVisibleCoreBoolean;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowFocusCuesGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowKeyboardCuesGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowWithoutActivationGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> SiteGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> SiteSetISite;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> SizeFromClientSizeSize;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TextGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action UpdateDefaultButton01;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ValidateChildren01;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ValidationConstraints, bool> ValidateChildrenValidationConstraints;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> WndProcMessageRef;
+
+        public void AttachBackingFieldToContextMenuStrip()
+        {
+            global::System.Windows.Forms.ContextMenuStrip value;
+            if (this.ContextMenuStripGet == null && this.ContextMenuStripSetContextMenuStrip == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(value);
+                this.ContextMenuStripGet = holder.GetGetter();
+                this.ContextMenuStripSetContextMenuStrip = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToCursor()
+        {
+            global::System.Windows.Forms.Cursor value;
+            if (this.CursorGet == null && this.CursorSetCursor == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.Cursor>(value);
+                this.CursorGet = holder.GetGetter();
+                this.CursorSetCursor = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToDock()
+        {
+            global::System.Windows.Forms.DockStyle value;
+            if (this.DockGet == null && this.DockSetDockStyle == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(value);
+                this.DockGet = holder.GetGetter();
+                this.DockSetDockStyle = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToSite()
+        {
+            global::System.ComponentModel.ISite value;
+            if (this.SiteGet == null && this.SiteSetISite == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(value);
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToText()
+        {
+            string value;
+            if (this.TextGet == null && this.TextSetString == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
+                this.TextGet = holder.GetGetter();
+                this.TextSetString = holder.GetSetter();
+            }
+        }
+    }
+}

@@ -1,0 +1,243 @@
+// Stand-in for the shim half of Microsoft.QualityTools.Testing.Fakes (namespace ...Fakes.Shims), which no
+// registry serves. Setting a shim records its delegate for the type, member and instance in the current
+// ShimsContext (GetShim reads it back); no method is detoured, as that needs Visual Studio's profiler.
+using System;
+using System.Reflection;
+using System.Runtime.Serialization;
+
+namespace Microsoft.QualityTools.Testing.Fakes.Shims
+{
+    public interface IShim
+    {
+        object Instance { get; }
+    }
+
+    public interface IShimBehavior
+    {
+        // The delegate a member without a shim of its own runs; false leaves the member's own code to run.
+        bool TryGetShimMethod(MethodBase method, out Delegate shim);
+    }
+
+    // Base of the shims of types that have no instances (static classes): it holds only the type.
+    public abstract class ShimBase : IShim
+    {
+        protected ShimBase(Type shimmedType) { ShimmedType = shimmedType; }
+
+        public Type ShimmedType { get; private set; }
+
+        object IShim.Instance { get { return InstanceObject; } }
+
+        internal virtual object InstanceObject { get { return null; } }
+    }
+
+    public abstract class ShimBase<T> : ShimBase
+    {
+        readonly T instance;
+
+        protected ShimBase() : base(typeof(T))
+        {
+            // As in the real runtime, a shim made without an instance wraps a fresh uninitialized one.
+            Type t = typeof(T);
+            if (!t.IsAbstract && !t.IsInterface)
+            {
+                object o = FormatterServices.GetUninitializedObject(t);
+                GC.SuppressFinalize(o);
+                instance = (T)o;
+            }
+        }
+
+        protected ShimBase(T instance) : base(typeof(T))
+        {
+            if (instance == null) throw new ArgumentNullException("instance");
+            this.instance = instance;
+        }
+
+        public T Instance { get { return instance; } }
+
+        internal override object InstanceObject { get { return instance; } }
+
+        public IShimBehavior InstanceBehavior
+        {
+            set { ShimBehaviors.AttachToInstance(instance, value); }
+        }
+
+        public static implicit operator T(ShimBase<T> shim)
+        {
+            return shim.instance;
+        }
+    }
+
+    public static class ShimRuntime
+    {
+        static string Key(Type type, object instance, string name, Type returnType, Type[] parameterTypes)
+        {
+            string key = type.AssemblyQualifiedName + "|" + (instance == null ? "*" : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(instance).ToString()) + "|" + name + "|" + returnType;
+            foreach (Type p in parameterTypes ?? Type.EmptyTypes) key += "|" + p;
+            return key;
+        }
+
+        static void Set(Delegate shim, Type type, object instance, string name, Type returnType, Type[] parameterTypes)
+        {
+            ShimsContext context = ShimsContext.Current;
+            string key = Key(type, instance, name, returnType, parameterTypes);
+            if (shim == null) context.Shims.Remove(key);
+            else context.Shims[key] = shim;
+        }
+
+        public static void SetShimPublicInstance(Delegate optionalStub, Type type, object optionalReceiver, string name, Type returnType, params Type[] parameterTypes)
+        {
+            Set(optionalStub, type, optionalReceiver, name, returnType, parameterTypes);
+        }
+
+        public static void SetShimNonPublicInstance(Delegate optionalStub, Type type, object optionalReceiver, string name, Type returnType, params Type[] parameterTypes)
+        {
+            Set(optionalStub, type, optionalReceiver, name, returnType, parameterTypes);
+        }
+
+        public static void SetShimPublicStatic(Delegate optionalStub, Type type, string name, Type returnType, params Type[] parameterTypes)
+        {
+            Set(optionalStub, type, null, name, returnType, parameterTypes);
+        }
+
+        public static void SetShimNonPublicStatic(Delegate optionalStub, Type type, string name, Type returnType, params Type[] parameterTypes)
+        {
+            Set(optionalStub, type, null, name, returnType, parameterTypes);
+        }
+
+        public static void SetGenericShimPublicStatic(Delegate optionalStub, Type type, string name, Type[] typeArguments, Type returnType, Type[] parameterTypes)
+        {
+            Set(optionalStub, type, null, name + "<" + string.Join(",", (object[])typeArguments) + ">", returnType, parameterTypes);
+        }
+
+        // The delegate registered for the member in the current context (instance null: static or every instance), or null.
+        public static Delegate GetShim(Type type, object instance, string name, Type returnType, params Type[] parameterTypes)
+        {
+            ShimsContext context = ShimsContext.Active;
+            Delegate shim;
+            if (context == null) return null;
+            if (instance != null && context.Shims.TryGetValue(Key(type, instance, name, returnType, parameterTypes), out shim)) return shim;
+            return context.Shims.TryGetValue(Key(type, null, name, returnType, parameterTypes), out shim) ? shim : null;
+        }
+
+        // Redirects TInterface on the shim's instance to target: recorded like any other shim.
+        public static TShim Bind<TShimmed, TShim, TInterface>(TShim shim, TInterface target) where TShim : ShimBase<TShimmed>
+        {
+            Bind((IShim)shim, typeof(TInterface), target);
+            return shim;
+        }
+
+        public static void Bind(IShim shim, object target)
+        {
+            foreach (Type i in target.GetType().GetInterfaces())
+                if (i.IsAssignableFrom(shim.Instance.GetType())) Bind(shim, i, target);
+        }
+
+        static void Bind(IShim shim, Type iface, object target)
+        {
+            if (target == null) throw new ArgumentNullException("target");
+            ShimsContext.Current.Bindings.Add(new object[] { shim.Instance, iface, target });
+        }
+
+        // The object a Bind call put behind the interface on the instance, or null.
+        public static object GetBinding(object instance, Type iface)
+        {
+            ShimsContext context = ShimsContext.Active;
+            if (context == null) return null;
+            for (int i = context.Bindings.Count - 1; i >= 0; i--)
+            {
+                object[] b = context.Bindings[i];
+                if (ReferenceEquals(b[0], instance) && (Type)b[1] == iface) return b[2];
+            }
+            return null;
+        }
+    }
+
+    public static class ShimBehaviors
+    {
+        sealed class Behavior : IShimBehavior
+        {
+            readonly Func<MethodBase, Delegate> pick;
+            public Behavior(Func<MethodBase, Delegate> pick) { this.pick = pick; }
+            public bool TryGetShimMethod(MethodBase method, out Delegate shim)
+            {
+                shim = pick(method);
+                return shim != null;
+            }
+        }
+
+        static IShimBehavior current;
+
+        // Members without a shim throw ShimNotImplementedException.
+        public static readonly IShimBehavior NotImplemented = new Behavior(m => { throw new ShimNotImplementedException(m); });
+        // Members without a shim run their own code.
+        public static readonly IShimBehavior Fallthrough = new Behavior(m => null);
+        // Follows whatever Current is when the member is reached.
+        public static readonly IShimBehavior CurrentProxy = new Behavior(m => { Delegate d; return Current.TryGetShimMethod(m, out d) ? d : null; });
+
+        public static IShimBehavior Current
+        {
+            get { return current ?? NotImplemented; }
+            set { current = value; }
+        }
+
+        public static void AttachToType(Type type, IShimBehavior behavior)
+        {
+            ShimsContext context = ShimsContext.Current;
+            if (behavior == null) context.Behaviors.Remove(type);
+            else context.Behaviors[type] = behavior;
+        }
+
+        public static void AttachToInstance(object instance, IShimBehavior behavior)
+        {
+            ShimsContext.Current.Bindings.Add(new object[] { instance, typeof(IShimBehavior), behavior });
+        }
+
+        // The behaviour attached to the type in the current context, or null.
+        public static IShimBehavior GetBehavior(Type type)
+        {
+            ShimsContext context = ShimsContext.Active;
+            IShimBehavior behavior;
+            return context != null && context.Behaviors.TryGetValue(type, out behavior) ? behavior : null;
+        }
+    }
+
+    [Serializable]
+    public class ShimNotImplementedException : NotImplementedException
+    {
+        public ShimNotImplementedException() { }
+        public ShimNotImplementedException(MethodBase method) : base("No shim is set for " + method) { }
+    }
+
+    // The member kinds a ShimMethodAttribute names; the fakes spell them under these four names.
+    [Flags]
+    public enum ShimFlags { Instance = 4, Static = 8, Public = 16, NonPublic = 32 }
+
+    [Flags]
+    public enum ShimMethodFlags { Instance = 4, Static = 8, Public = 16, NonPublic = 32 }
+
+    [Flags]
+    public enum ShimMethodOptions { Instance = 4, Static = 8, Public = 16, NonPublic = 32 }
+
+    [Flags]
+    public enum AccessTypes { Instance = 4, Static = 8, Public = 16, NonPublic = 32 }
+
+    // A class split over several files may carry it on more than one piece.
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class ShimClassAttribute : Attribute
+    {
+        public ShimClassAttribute(Type shimmedType) { ShimmedType = shimmedType; }
+        public Type ShimmedType { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+    public sealed class ShimMethodAttribute : Attribute
+    {
+        public ShimMethodAttribute(string name, int flags) { Name = name; Flags = flags; }
+        public ShimMethodAttribute(string name, ShimMethodFlags flags) : this(name, (int)flags) { }
+        public ShimMethodAttribute(string name, ShimMethodOptions flags) : this(name, (int)flags) { }
+        public ShimMethodAttribute(string name, AccessTypes flags) : this(name, (int)flags) { }
+        public ShimMethodAttribute(string name, BindingFlags flags) : this(name, (int)flags) { }
+        public string Name { get; private set; }
+        public int Flags { get; private set; }
+    }
+}
