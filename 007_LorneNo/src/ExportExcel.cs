@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -83,7 +84,8 @@ namespace LorneNo
             i = 0;
             j = 0;
             rowIndex = 0;
-            columnNum = ExportGrid.Columns.GetColumnCount(DataGridViewElementStates.Visible);
+            // Mono's Columns.GetColumnCount always gives 0, so the visible columns are counted here.
+            columnNum = ExportGrid.Columns.Cast<DataGridViewColumn>().Count(c => c.Visible);
             rownum = ExportGrid.Rows.GetRowCount(DataGridViewElementStates.Visible);
 
             if (rownum == 0) return;

@@ -1,0 +1,243 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LorneNo;
+using Xunit;
+
+namespace Tests
+{
+    public class LorneNoTests
+    {
+        // Answers the modal dialogs the code opens, in order, from a timer on the UI thread: a file
+        // dialog gets the path typed into its name box and its Save/Open button pressed; a message
+        // box is closed with the result given. A new call drops what an earlier one left unanswered.
+        static Timer timer;
+
+        static void Answer(params object[] answers)
+        {
+            var queue = new Queue<object>(answers);
+            var done = new HashSet<Form>();
+            timer?.Dispose();
+            timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !done.Contains(f));
+                if (form == null) return;
+                done.Add(form);
+                object a = queue.Dequeue();
+                if (queue.Count == 0) timer.Dispose();
+                if (a is string)
+                {
+                    All(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)a;
+                    form.BeginInvoke((Action)((Button)form.AcceptButton).PerformClick); // the click may open a box of its own
+                }
+                else
+                    form.DialogResult = (DialogResult)a;
+            };
+            timer.Start();
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (var x in All(k)) yield return x;
+            }
+        }
+
+        static string TempDir()
+        {
+            string d = Path.Combine(Path.GetTempPath(), "lorne" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(d);
+            return d;
+        }
+
+        [Fact]
+        public void ConvertTo_MoneyAndNumbersToChineseText()
+        {
+            Assert.Equal("壹仟贰佰叁拾肆元伍角", ConvertTo.MoneyToCNStr(1234.5f));
+            Assert.Equal("壹佰元整", ConvertTo.MoneyToCNStr(100f));
+            Assert.Equal("负伍元零陆分", ConvertTo.MoneyToCNStr(-5.06f));
+            Assert.Equal("贰零贰肆", ConvertTo.NumToCNStr(2024));
+        }
+
+        [Fact]
+        public void ConvertTo_ObjectsFallBackToTheirDefaults()
+        {
+            Assert.Equal(12, ConvertTo.ObjToInt32("12"));
+            Assert.Equal(0, ConvertTo.ObjToInt32(""));
+            Assert.Throws<Exception>(() => ConvertTo.ObjToInt32("x"));
+            Assert.Equal(7, ConvertTo.ObjToInt32("x", 7));
+            Assert.Equal(0f, ConvertTo.ObjToFloat("abc"));
+            Assert.Equal(1.5f, ConvertTo.ObjToFloat("abc", 1.5f));
+            Assert.Equal(0L, ConvertTo.ObjToInt64(null));
+            Assert.Equal(3L, ConvertTo.ObjToInt64("x", 3));
+            Assert.Equal(2.5m, ConvertTo.ObjDecimal("2.5"));
+            Assert.Equal(4m, ConvertTo.ObjDecimal("x", 4));
+            Assert.Equal("", ConvertTo.ObjToString(DBNull.Value));
+            Assert.Equal("d", ConvertTo.ObjToString(null, "d"));
+        }
+
+        [Fact]
+        public void ConvertTo_SimplifiedAndTraditionalChinese()
+        {
+            Assert.Equal("發展頭髮", ConvertTo.ToTraditionalChinese("发展头发"));
+            Assert.Equal("发展头发", ConvertTo.ToSimplifiedChinese("發展頭髮"));
+        }
+
+        public class Row
+        {
+            public string Name { get; set; }
+            public int Count { get; set; }
+        }
+
+        [Fact]
+        public void ConvertList_TableToListAndBack()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("Name", typeof(string));
+            dt.Columns.Add("Count", typeof(int));
+            dt.Rows.Add("a", 1);
+            dt.Rows.Add(DBNull.Value, 2);
+            var list = ConvertList<Row>.ConvertToIList(dt);
+            Assert.Equal(new[] { "a", null }, list.Select(r => r.Name));
+            Assert.Equal(new[] { 1, 2 }, list.Select(r => r.Count));
+
+            var back = ConvertList<Row>.ConvertToDataSet(list).Tables[0];
+            Assert.Equal("Row", back.TableName);
+            Assert.Equal(2, back.Rows.Count);
+            Assert.Equal(DBNull.Value, back.Rows[1]["Name"]);
+            Assert.Equal(2, back.Rows[1]["Count"]);
+        }
+
+        [Fact]
+        public void Method_Form_ErrolLogAppendsToTheDaysFile()
+        {
+            var now = DateTime.Now;
+            string file = AppDomain.CurrentDomain.BaseDirectory + "/ErrorLog/" + now.Year + now.Month + now.Day + "/" + now.ToString("yyyyMMdd") + ".txt";
+            File.Delete(file);
+            Method_Form.ErrolLog("FormA", new Exception("one"));
+            Method_Form.ErrolLog("FormB", new Exception("two"));
+            var lines = File.ReadAllLines(file);
+            Assert.Equal(new[] { "错误来源：FormA", "异常信息：one", "----------------Error--------------------",
+                "错误来源：FormB", "异常信息：two", "----------------Error--------------------" }, lines);
+        }
+
+        [Fact]
+        public void Method_Form_DialogsReturnTheAnswer()
+        {
+            Answer(DialogResult.Yes);
+            Assert.True(Method_Form.DiagConfirm("ok?"));
+            Answer(DialogResult.Cancel);
+            Assert.False(Method_Form.DiagConfirm("ok?"));
+            Answer(DialogResult.OK);
+            Method_Form.DiagSucess("done");
+            Answer(DialogResult.OK);
+            Method_Form.DiagError("failed");
+        }
+
+        [Fact]
+        public void Method_Form_SaveDiagCreatesAnEmptyFileAndAsksBeforeOverwriting()
+        {
+            string path = Path.Combine(TempDir(), "Code.cs");
+            Answer(path);
+            Method_Form.SaveDiag("Code");
+            Assert.Equal(0, new FileInfo(path).Length);
+
+            File.WriteAllText(path, "kept");
+            // The file dialog asks first, then SaveDiag.
+            Answer(path, DialogResult.Yes, DialogResult.No);
+            Method_Form.SaveDiag("Code");
+            Assert.Equal("kept", File.ReadAllText(path));
+
+            Answer(path, DialogResult.Yes, DialogResult.Yes);
+            Method_Form.SaveDiag("Code");
+            Assert.Equal(0, new FileInfo(path).Length);
+        }
+
+        [Fact]
+        public void Method_Form_OpenSubFormShowsOnceByName()
+        {
+            using (var owner = new Form())
+            using (var sub = new Form { Name = "Sub" })
+            using (var again = new Form { Name = "Sub" })
+            {
+                owner.Show();
+                Method_Form.OpenSubForm(sub, owner, false);
+                Assert.True(sub.Visible);
+                Assert.Same(owner, sub.Owner);
+                sub.WindowState = FormWindowState.Minimized;
+                Method_Form.OpenSubForm(again, owner, false);
+                Assert.False(again.Visible);
+                Assert.Equal(FormWindowState.Normal, sub.WindowState);
+
+                using (var dialog = new Form { Name = "Dialog" })
+                {
+                    Answer(DialogResult.OK);
+                    Method_Form.OpenSubForm(dialog, owner, true);
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                }
+            }
+        }
+
+        [Fact]
+        public void Method_Form_PanelLoadOnlyFromHostsOneFormByName()
+        {
+            using (var host = new Form())
+            {
+                var panel = new Panel();
+                host.Controls.Add(panel);
+                var a = new Form { Name = "A" };
+                Method_Form.PanelLoadOnlyFrom(panel, a);
+                Assert.Same(a, panel.Controls.Cast<Control>().Single());
+                Assert.Equal(DockStyle.Fill, a.Dock);
+
+                Method_Form.PanelLoadOnlyFrom(panel, new Form { Name = "A" });
+                Assert.Same(a, panel.Controls.Cast<Control>().Single());
+                Assert.Equal(FormWindowState.Maximized, a.WindowState);
+
+                var b = new Form { Name = "B" };
+                Method_Form.PanelLoadOnlyFrom(panel, b, DockStyle.Top);
+                Assert.Same(b, panel.Controls.Cast<Control>().Single());
+                Assert.Equal(DockStyle.Top, b.Dock);
+            }
+        }
+
+        [Fact]
+        public void Method_Form_RightCornerPutsTheFormInTheCorner()
+        {
+            using (var f = new Form { Size = new System.Drawing.Size(200, 100), StartPosition = FormStartPosition.Manual })
+            {
+                Method_Form.RightCorner(f);
+                var wa = Screen.PrimaryScreen.WorkingArea;
+                Assert.Equal(new System.Drawing.Point(wa.Width - 200, wa.Height - 100), f.Location);
+            }
+        }
+
+        [Fact]
+        public void ExportExcel_WritesTitleHeaderAndVisibleCells()
+        {
+            using (var form = new Form())
+            {
+                var grid = new DataGridView { AllowUserToAddRows = false };
+                form.Controls.Add(grid);
+                grid.Columns.Add("n", "Name");
+                grid.Columns.Add("h", "Hidden");
+                grid.Columns.Add("p", "Price");
+                grid.Columns[1].Visible = false;
+                grid.Rows.Add("wig", "x", "12.5");
+                grid.Rows.Add("comb", "y", "3");
+                // The code cuts the chosen path at its last backslash, as every Windows path has one.
+                string path = TempDir() + "/out\\report.xls";
+                Answer(path, DialogResult.OK);
+                new ExportExcel().ToExcel(form, grid, "Stock");
+                Assert.Equal(new[] { "Stock\t", "Name\tPrice", "wig\t12.5", "comb\t3" }, File.ReadAllLines(path));
+                Assert.Equal(Cursors.Default, form.Cursor);
+            }
+        }
+    }
+}
