@@ -1,3 +1,4 @@
+extern alias lorne;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,6 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using LorneNo;
 using Xunit;
+using SqlParameter = lorne::System.Data.SqlClient.SqlParameter;
+using SqlCommand = lorne::System.Data.SqlClient.SqlCommand;
 
 namespace Tests
 {
@@ -18,6 +21,10 @@ namespace Tests
 
         static void Answer(params object[] answers)
         {
+            // Mono's file dialog opens in the folder it used last (~/.mono/mwf_config); where another test has
+            // deleted that folder it stops on an error box, so it is pointed at one that stands.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetTempPath() });
             var queue = new Queue<object>(answers);
             var done = new HashSet<Form>();
             timer?.Dispose();
@@ -238,6 +245,105 @@ namespace Tests
                 Assert.Equal(new[] { "Stock\t", "Name\tPrice", "wig\t12.5", "comb\t3" }, File.ReadAllLines(path));
                 Assert.Equal(Cursors.Default, form.Cursor);
             }
+        }
+    
+        // The SQL Server stand-in's catalog LorneNoTest (LorneNoTest.mdf in the working folder), its tb_CusInfo emptied.
+        static void Db()
+        {
+            Common.DBConnString = "Data Source=127.0.0.1;Initial Catalog=LorneNoTest;User ID=sa;Password=sa";
+            Common.ExecuteNonQuery("delete from tb_CusInfo");
+        }
+
+        static int Customers()
+        {
+            return ConvertTo.ObjToInt32(Common.ExecuteScalar("select count(*) from tb_CusInfo"));
+        }
+
+        [Fact]
+        public void Common_ExecutesReadsAndFillsThroughTheProvider()
+        {
+            Db();
+            Assert.True(Common.IsConnect());
+            Assert.Equal(1, Common.ExecuteNonQuery("insert into tb_CusInfo (S_CusId,S_ComName) values (@id,@n)",
+                new object[] { new SqlParameter("@id", "c1"), new SqlParameter("@n", "Salon") }));
+            Assert.Equal(1, Common.ExecuteNonQuery("insert into tb_CusInfo (S_CusId,S_ComName) values ('c2','Shop')"));
+            Assert.Equal("2", Common.ExecuteScalar("select count(*) from tb_CusInfo"));
+            Assert.Equal("Shop", Common.ExecuteScalar("select S_ComName from tb_CusInfo where S_CusId=@id", new object[] { new SqlParameter("@id", "c2") }));
+            Assert.Equal("", Common.ExecuteScalar("select S_ComName from tb_CusInfo where S_CusId='none'"));
+            var cmd = new SqlCommand("select S_ComName from tb_CusInfo where S_CusId=@id");
+            cmd.Parameters.Add(new SqlParameter("@id", "c1"));
+            Assert.Equal("Salon", Common.ExecuteToValue(cmd));
+            using (var r = Common.ExecuteReader("select S_CusId from tb_CusInfo order by S_CusId"))
+            {
+                Assert.True(r.Read());
+                Assert.Equal("c1", r[0]);
+            }
+            Assert.Equal(new[] { "c1", "c2" }, Common.ExecuteDataTable("select S_CusId from tb_CusInfo order by S_CusId").Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal(2, Common.ExecuteDataSet("select * from tb_CusInfo").Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void Common_TransactionKeepsAllOrNothing()
+        {
+            Db();
+            Assert.Equal(2, Common.ExecuteSqlTran("insert into tb_CusInfo (S_CusId) values ('t1'); insert into tb_CusInfo (S_CusId) values ('t2')"));
+            Assert.Equal(0, Common.ExecuteSqlTran("insert into tb_CusInfo (S_CusId) values ('t3'); insert into tb_CusInfo (S_CusId) values ('t1')"));
+            Assert.Equal(2, Customers());
+        }
+
+        [Fact]
+        public void Common_IsConnectIsFalseWhereNoServerAnswers()
+        {
+            Common.DBConnString = "Data Source=nosuchserver;Initial Catalog=LorneNoTest";
+            Assert.False(Common.IsConnect());
+        }
+
+        [Fact]
+        public void OnLineChat_CusInfo_Oper_AddInsertsTheCustomer()
+        {
+            Db();
+            var c = new OnLineChat_CusInfo_Oper { S_CusId = "k1", S_ComName = "Salon", S_Tel = "123", I_Status = 1 };
+            Assert.Equal(1, c.Add());
+            DataRow row = Common.ExecuteDataTable("select * from tb_CusInfo").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Salon", row["S_ComName"]);
+            Assert.Equal("", row["S_Email"]);
+            Assert.Equal(1L, Convert.ToInt64(row["I_Status"]));
+        }
+
+        [Fact]
+        public void Method_Form_SerialNoCountsOnFromTheDaysHighest()
+        {
+            Db();
+            string day = DateTime.Now.ToString("yyyyMMdd");
+            Assert.Equal("XS" + day + "1", Method_Form.SerialNo("XS", "tb_CusInfo", "S_CusId", 2));
+            Common.ExecuteNonQuery("insert into tb_CusInfo (S_CusId) values ('XS" + day + "9')");
+            Common.ExecuteNonQuery("insert into tb_CusInfo (S_CusId) values ('XS" + day + "12')");
+            Common.ExecuteNonQuery("insert into tb_CusInfo (S_CusId) values ('XS20000101" + "77')");
+            Assert.Equal("XS" + day + "13", Method_Form.SerialNo("XS", "tb_CusInfo", "S_CusId", 2));
+        }
+
+        [Fact]
+        public void Method_Form_BackUpRestoreAndClearTheDatabase()
+        {
+            Db();
+            Common.ExecuteNonQuery("insert into tb_CusInfo (S_CusId) values ('b1')");
+            string bak = Path.Combine(TempDir(), "db.bak");
+            Answer(bak, DialogResult.OK);
+            Method_Form.BackUpDataBase("LorneNoTest");
+            Assert.True(File.Exists(bak));
+
+            Common.ExecuteNonQuery("insert into tb_CusInfo (S_CusId) values ('b2')");
+            Answer(bak, DialogResult.No);
+            Method_Form.RestoreDataBase("LorneNoTest");
+            Assert.Equal("b1", Common.ExecuteScalar("select S_CusId from tb_CusInfo"));
+            Assert.Equal(1, Customers());
+
+            Answer(DialogResult.No);
+            Method_Form.ClearDataBase("LorneNoTest");
+            Assert.Equal(1, Customers());
+            Answer(DialogResult.Yes, DialogResult.OK);
+            Method_Form.ClearDataBase("LorneNoTest");
+            Assert.Equal(0, Customers());
         }
     }
 }
