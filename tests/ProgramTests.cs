@@ -31,27 +31,47 @@ namespace Tests
             Directory.Delete(dir, true);
         }
 
-        // Runs `open`; each modal window that shows up is handed, in order, to the next step.
+        // Runs `open`; each modal window that shows up after it is handed, in order, to the next
+        // step once it has been up for a tick. After 20 s a watchdog closes the windows left open
+        // (a step's own wait does not let the timer tick again) and the call fails.
         private static void Modal(Action open, params Action<Form>[] steps)
         {
+            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Func<List<Form>> up = () => Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && !before.Contains(x)).ToList();
             var done = new HashSet<Form>();
+            Form waiting = null;
             int next = 0;
             Exception failed = null;
+            var anchor = before.Last(x => x.IsHandleCreated && !x.IsDisposed);
+            var watchdog = new System.Threading.Timer(_ => anchor.BeginInvoke((Action)(() =>
+            {
+                var left = up();
+                failed = failed ?? new TimeoutException("left open: " + string.Join(", ", left.Select(x => x.GetType().Name + " " + x.Text + " " + Message(x))));
+                left.Reverse();
+                left.ForEach(x => x.Close());
+            })), null, 20000, 5000);
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 done.RemoveWhere(x => !x.Visible);
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.Modal && !done.Contains(x));
+                var f = up().FirstOrDefault(x => !done.Contains(x));
                 if (f == null || next >= steps.Length) return;
+                if (f != waiting) { waiting = f; return; }
                 done.Add(f);
                 try { steps[next++](f); }
                 catch (Exception ex) { failed = failed ?? ex; f.Close(); }
             };
             timer.Start();
             try { open(); }
-            finally { timer.Dispose(); }
+            finally { timer.Dispose(); watchdog.Dispose(); }
             if (failed != null) throw new Exception("step failed", failed);
             Assert.Equal(steps.Length, next);
+        }
+
+        private static string Message(Form box)
+        {
+            var text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return text == null ? "" : (string)text.GetValue(box);
         }
 
         // A message box step: notes its text and presses its default button.
@@ -59,17 +79,24 @@ namespace Tests
         {
             return f =>
             {
-                messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                messages.Add(Message(f));
                 ((Button)f.AcceptButton).PerformClick();
             };
         }
 
-        // A file picker step: types the path into the name box and presses Open.
+        // A file picker step: goes to the file's folder, types its name and presses Open. Mono's
+        // picker hangs if closed while it still makes thumbnails of the folder's pictures: let it
+        // finish first.
         private static Action<Form> Pick(string path)
         {
             return f =>
             {
-                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                var name = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                name.Text = Path.GetDirectoryName(path);
+                ((Button)f.AcceptButton).PerformClick();
+                for (var t = DateTime.Now.AddMilliseconds(500); DateTime.Now < t; System.Threading.Thread.Sleep(10))
+                    Application.DoEvents();
+                name.Text = path;
                 ((Button)f.AcceptButton).PerformClick();
             };
         }
@@ -183,6 +210,118 @@ namespace Tests
             Form seen = null;
             Modal(() => Menu("mnuColorReplaceTp"), f => { seen = f; Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape)); });
             Assert.False(seen.Visible);
+        }
+
+        private static string Unique()
+        {
+            return "t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        // Presses a button of a dialog that opens modal windows, answering them in turn.
+        private static void Press(Form f, string button, params Action<Form>[] steps)
+        {
+            Modal(() => Get<Button>(f, button).PerformClick(), steps);
+        }
+
+        [Fact]
+        public void AddWorkTypeForm_FromMenu_AddsRefusesEmptyAndDuplicate_RenamesAndDeletes()
+        {
+            string name = Unique();
+            Modal(() => Menu("mnuWorkType"), f =>
+            {
+                var lv = Get<ListView>(f, "lvWorkType");
+                Press(f, "btnAdd", Answer());
+                Get<TextBox>(f, "txtAworkType").Text = name;
+                Press(f, "btnAdd", Answer());
+                Press(f, "btnAdd", Answer());
+                lv.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == name).Selected = true;
+                Assert.Equal(name, Get<TextBox>(f, "txtWorkType").Text);
+                Get<TextBox>(f, "txtWorkType").Text = name + "x";
+                Press(f, "btnUp", Answer());
+                lv.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == name + "x").Selected = true;
+                Press(f, "btnDel", Answer());
+                Assert.DoesNotContain(lv.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text.StartsWith(name));
+                Get<Button>(f, "button1").PerformClick();
+            });
+            Assert.Equal(new[] { "工作类型不能为空!", "添加成功！", "添加失败字段已存在！", "修改成功！", "选中的内容将会被删除!" }, messages);
+            Assert.DoesNotContain(HairProject.BLL.BasicManager.GetBasic("BworkType"), b => b.BWorkType.StartsWith(name));
+        }
+
+        // A DIY type, as the Basic table holds it.
+        private static string DiyType()
+        {
+            string type = Unique();
+            HairProject.DAL.DBHelper.ExecuteCommand("insert into [Basic] (BDiy) values ('" + type + "')");
+            return type;
+        }
+
+        private static string Saved(string file)
+        {
+            return Application.StartupPath + "\\images\\diy\\" + file;
+        }
+
+        private static int DiyRows(string file)
+        {
+            return HairProject.DAL.DBHelper.GetDataSet("select * from [Diy] where DPhoto='" + file + "'").Rows.Count;
+        }
+
+        [Fact]
+        public void DIYAddForm_FromMenu_AddsASmallPng_RefusesEmptyTypeAndASecondAdd()
+        {
+            string type = DiyType(), name = Unique(), png = Png("p.png"), file = name + "p.png";
+            try
+            {
+                Modal(() => Menu("mnuDiyAdd"), f =>
+                {
+                    Assert.Contains(type, Get<ComboBox>(f, "comboBox1").Items.Cast<string>());
+                    Get<TextBox>(f, "txtDType").Text = name;
+                    Press(f, "button2", Answer());
+                    Press(f, "button1", Pick(png));
+                    Get<ComboBox>(f, "comboBox1").Text = type;
+                    Press(f, "button2", Answer());
+                });
+                Assert.Equal(40, Image.FromFile(Saved(file)).Width);
+                Assert.Equal(1, DiyRows(file));
+                Modal(() => Menu("mnuDiyAdd"), f =>
+                {
+                    Get<TextBox>(f, "txtDType").Text = name;
+                    Press(f, "button1", Pick(png), Answer());
+                    f.Close();
+                });
+                Assert.Equal(new[] { "类型不能为空！", "添加成功！", "文件已经存在，请重命名图片名称！" }, messages);
+                Assert.Equal(1, DiyRows(file));
+            }
+            finally
+            {
+                File.Delete(Saved(file));
+            }
+        }
+
+        [Fact]
+        public void DIYAddForm_BigPng_GoesThroughImgForm_AndTheReducedPictureIsSaved()
+        {
+            string type = DiyType(), name = Unique(), big = Png("big.png", 900, 1000), file = name + "big_495x550.png";
+            try
+            {
+                Modal(() => Menu("mnuDiyAdd"), f =>
+                {
+                    Get<TextBox>(f, "txtDType").Text = name;
+                    Get<ComboBox>(f, "comboBox1").Text = type;
+                    // Closing imgForm without confirming loads nothing.
+                    Press(f, "button1", Pick(big), Answer(), g => Get<Button>(g, "btnClose").PerformClick());
+                    Assert.Equal(0, Get<NumericUpDown>(f, "numericUpDown1").Value);
+                    Press(f, "button1", Pick(big), Answer(), g => Get<Button>(g, "btnOk").PerformClick());
+                    Assert.Equal(495, Get<NumericUpDown>(f, "numericUpDown1").Value);
+                    Press(f, "button2", Answer());
+                });
+                var saved = Image.FromFile(Saved(file));
+                Assert.Equal(new Size(495, 550), saved.Size);
+                Assert.Equal(1, DiyRows(file));
+            }
+            finally
+            {
+                File.Delete(Saved(file));
+            }
         }
     }
 }

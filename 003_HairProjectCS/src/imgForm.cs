@@ -46,6 +46,7 @@ namespace HairProjectCS
             int fit = Math.Min(100, Math.Min(xzWidth * 100 / srcB.Width, xzheight * 100 / srcB.Height));
             trckBrScale.Maximum = Math.Max(1, fit);
             trckBrScale.Value = trckBrScale.Maximum;
+            trckBrScale.Scroll += new EventHandler(trckBrScale_Scroll);
             trckBrScale_Scroll(sender, e);
         }
 
@@ -112,19 +113,18 @@ namespace HairProjectCS
             this.trckBrScale.Location = new Point(10, 10);
             this.trckBrScale.Minimum = 1;
             this.trckBrScale.Name = "trckBrScale";
-            this.trckBrScale.Size = new Size(250, 20);
+            this.trckBrScale.Size = new Size(200, 20);
             this.trckBrScale.TickFrequency = 0;
-            this.trckBrScale.Scroll += new EventHandler(this.trckBrScale_Scroll);
             // 
             // lblSize
             // 
             this.lblSize.AutoSize = true;
-            this.lblSize.Location = new Point(270, 13);
+            this.lblSize.Location = new Point(220, 13);
             this.lblSize.Name = "lblSize";
             // 
             // btnOk
             // 
-            this.btnOk.Location = new Point(420, 8);
+            this.btnOk.Location = new Point(360, 8);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new Size(75, 23);
             this.btnOk.Text = "确定";
@@ -133,7 +133,7 @@ namespace HairProjectCS
             // 
             // btnClose
             // 
-            this.btnClose.Location = new Point(505, 8);
+            this.btnClose.Location = new Point(440, 8);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new Size(75, 23);
             this.btnClose.Text = "关闭";
