@@ -15,7 +15,9 @@ namespace Tests
     // them waits.
     public class ProgramTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "progtests-" + Guid.NewGuid().ToString("N"));
+        // One lasting folder (the file picker opens the last one used again), own file names.
+        private static readonly string dir = Path.Combine(Path.GetTempPath(), "progtests");
+        private readonly string id = Unique();
         private readonly MainForm mf = new MainForm();
         private readonly List<string> messages = new List<string>();
 
@@ -28,7 +30,8 @@ namespace Tests
         public void Dispose()
         {
             mf.Dispose();
-            Directory.Delete(dir, true);
+            foreach (var file in Directory.GetFiles(dir, id + "*"))
+                File.Delete(file);
         }
 
         // Runs `open`; each modal window that shows up after it is handed, in order, to the next
@@ -127,7 +130,7 @@ namespace Tests
         // A 40×40 picture: a brown disc on a transparent ground.
         private string Png(string name, int w = 40, int h = 40)
         {
-            var path = Path.Combine(dir, name);
+            var path = Path.Combine(dir, id + name);
             using (var b = new Bitmap(w, h))
             using (var g = Graphics.FromImage(b))
             {
@@ -268,7 +271,7 @@ namespace Tests
         [Fact]
         public void DIYAddForm_FromMenu_AddsASmallPng_RefusesEmptyTypeAndASecondAdd()
         {
-            string type = DiyType(), name = Unique(), png = Png("p.png"), file = name + "p.png";
+            string type = DiyType(), name = Unique(), png = Png("p.png"), file = name + Path.GetFileName(png);
             try
             {
                 Modal(() => Menu("mnuDiyAdd"), f =>
@@ -300,7 +303,7 @@ namespace Tests
         [Fact]
         public void DIYAddForm_BigPng_GoesThroughImgForm_AndTheReducedPictureIsSaved()
         {
-            string type = DiyType(), name = Unique(), big = Png("big.png", 900, 1000), file = name + "big_495x550.png";
+            string type = DiyType(), name = Unique(), big = Png("big.png", 900, 1000), file = name + id + "big_495x550.png";
             try
             {
                 Modal(() => Menu("mnuDiyAdd"), f =>
@@ -321,6 +324,7 @@ namespace Tests
             finally
             {
                 File.Delete(Saved(file));
+                File.Delete(Path.Combine(Path.GetTempPath(), id + "big_495x550.png"));
             }
         }
     }
