@@ -78,33 +78,33 @@ namespace CCWin.Fakes
         public void AttachBackingFieldToContextMenuStrip()
         {
             global::System.Windows.Forms.ContextMenuStrip value;
-            if (this.ContextMenuStripGet == null && this.ContextMenuStripSetContextMenuStrip == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (ContextMenuStripGet == null && ContextMenuStripSetContextMenuStrip == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(value);
-                this.ContextMenuStripGet = holder.GetGetter();
-                this.ContextMenuStripSetContextMenuStrip = holder.GetSetter();
+                ContextMenuStripGet = holder.GetGetter();
+                ContextMenuStripSetContextMenuStrip = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToCursor()
         {
             global::System.Windows.Forms.Cursor value;
-            if (this.CursorGet == null && this.CursorSetCursor == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (CursorGet == null && CursorSetCursor == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.Cursor>(value);
-                this.CursorGet = holder.GetGetter();
-                this.CursorSetCursor = holder.GetSetter();
+                CursorGet = holder.GetGetter();
+                CursorSetCursor = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToDock()
         {
             global::System.Windows.Forms.DockStyle value;
-            if (this.DockGet == null && this.DockSetDockStyle == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (DockGet == null && DockSetDockStyle == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(value);
-                this.DockGet = holder.GetGetter();
-                this.DockSetDockStyle = holder.GetSetter();
+                DockGet = holder.GetGetter();
+                DockSetDockStyle = holder.GetSetter();
             }
         }
     }

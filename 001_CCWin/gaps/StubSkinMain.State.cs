@@ -125,55 +125,55 @@ namespace CCWin.Fakes
         public void AttachBackingFieldToContextMenuStrip()
         {
             global::System.Windows.Forms.ContextMenuStrip value;
-            if (this.ContextMenuStripGet == null && this.ContextMenuStripSetContextMenuStrip == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (ContextMenuStripGet == null && ContextMenuStripSetContextMenuStrip == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(value);
-                this.ContextMenuStripGet = holder.GetGetter();
-                this.ContextMenuStripSetContextMenuStrip = holder.GetSetter();
+                ContextMenuStripGet = holder.GetGetter();
+                ContextMenuStripSetContextMenuStrip = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToCursor()
         {
             global::System.Windows.Forms.Cursor value;
-            if (this.CursorGet == null && this.CursorSetCursor == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (CursorGet == null && CursorSetCursor == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.Cursor>(value);
-                this.CursorGet = holder.GetGetter();
-                this.CursorSetCursor = holder.GetSetter();
+                CursorGet = holder.GetGetter();
+                CursorSetCursor = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToDock()
         {
             global::System.Windows.Forms.DockStyle value;
-            if (this.DockGet == null && this.DockSetDockStyle == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (DockGet == null && DockSetDockStyle == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(value);
-                this.DockGet = holder.GetGetter();
-                this.DockSetDockStyle = holder.GetSetter();
+                DockGet = holder.GetGetter();
+                DockSetDockStyle = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToSite()
         {
             global::System.ComponentModel.ISite value;
-            if (this.SiteGet == null && this.SiteSetISite == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (SiteGet == null && SiteSetISite == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(value);
-                this.SiteGet = holder.GetGetter();
-                this.SiteSetISite = holder.GetSetter();
+                SiteGet = holder.GetGetter();
+                SiteSetISite = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToText()
         {
             string value;
-            if (this.TextGet == null && this.TextSetString == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (TextGet == null && TextSetString == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
-                this.TextGet = holder.GetGetter();
-                this.TextSetString = holder.GetSetter();
+                TextGet = holder.GetGetter();
+                TextSetString = holder.GetSetter();
             }
         }
     }

@@ -134,8 +134,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     {
         // A delegate of delegateType over the accessor that declaringType declares for the property, called
         // on target without virtual dispatch (so an observer's call reaches the base member, not the stub).
-        public static Delegate BindProperty(Type delegateType, object target, Type declaringType, string propertyName, bool getter, Type propertyType)
+        // The property's type comes last in propertyTypes.
+        public static Delegate BindProperty(Type delegateType, object target, Type declaringType, string propertyName, bool getter, params Type[] propertyTypes)
         {
+            Type propertyType = propertyTypes[propertyTypes.Length - 1];
             const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
             PropertyInfo property = null;
             foreach (PropertyInfo p in declaringType.GetProperties(all))

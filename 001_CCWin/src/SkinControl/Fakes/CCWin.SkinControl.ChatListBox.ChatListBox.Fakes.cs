@@ -4,9 +4,8 @@ namespace CCWin.SkinControl.Fakes
 {
     /// <summary>Fakes für Typ 'CCWin.SkinControl.ChatListBox'.</summary>
     [global::System.Diagnostics.DebuggerDisplay("ChatListBox 的填充码")]
-    [global::System.Diagnostics.DebuggerNonUserCode]
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(global::CCWin.SkinControl.ChatListBox))]
-    public class ShimChatListBox : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.SkinControl.ChatListBox>
+    public partial class ShimChatListBox : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.SkinControl.ChatListBox>
     {
         /// <summary>
         /// Erstellt eine neue Shim-Instanz.

@@ -4,7 +4,6 @@ using Microsoft.QualityTools.Testing.Fakes;
 namespace CCWin.SkinControl.Fakes
 {
     /// <summary>FrmCapture 的填充对象。</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("FrmCapture 的填充码")]
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::CCWin.SkinControl.FrmCapture))]
     public partial class ShimFrmCapture : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.SkinControl.FrmCapture>

@@ -1,5 +1,6 @@
 namespace CCWin.SkinControl.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System.Drawing;
     using System.Windows.Forms;
 

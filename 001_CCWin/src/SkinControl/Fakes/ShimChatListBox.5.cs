@@ -17,7 +17,7 @@ namespace CCWin.SkinControl.Fakes
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.DebuggerDisplayAttribute("ChatListBox 的填充码")]
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::CCWin.SkinControl.ChatListBox))]
-    public class ShimChatListBox : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.SkinControl.ChatListBox> {
+    public partial class ShimChatListBox : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.SkinControl.ChatListBox> {
         /// <summary>
         /// 设置 ChatListBox 的 Xc7VEtzcQoX9LZvYJ5l(Object arg1, Object arg2, Int32 arg3, Int32 arg4, Int32 arg5, Int32 arg6) 的原型
         /// </summary>

@@ -1,7 +1,7 @@
 namespace CCWin.SkinControl.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Delegates.CSkinDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.Delegates.CSkinDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections.Generic;

@@ -13,7 +13,7 @@ namespace CCWin.SkinControl.Fakes
 {
     /// <summary>FrmCapture 的填充类型</summary>
     [ShimClass(typeof(FrmCapture)), DebuggerDisplay("FrmCapture 的填充码"), DebuggerNonUserCode]
-    public class ShimFrmCapture : ShimBase<FrmCapture>
+    public partial class ShimFrmCapture : ShimBase<FrmCapture>
     {
         /// <summary>
         /// Setting this property detours the non-public static method for every caller in the

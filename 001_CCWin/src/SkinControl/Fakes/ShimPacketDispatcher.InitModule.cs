@@ -11,12 +11,12 @@ namespace CCWin.SkinControl.Fakes
     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::CCWin.SkinControl.SkinFileTransfersItem))]
     [global::System.Diagnostics.DebuggerDisplay("SkinFileTransfersItem 的填充码")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public class ShimSkinFileTransfersItem : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.SkinControl.SkinFileTransfersItem>
+    public partial class ShimSkinFileTransfersItem : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.SkinControl.SkinFileTransfersItem>
     {
         /// <summary>
         /// 设置填充码中的委托实例。
         /// </summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CCWin.SkinControl.SkinFileTransfersItem, int> IntervalGet
             {

@@ -1,6 +1,6 @@
 namespace CCWin.SkinControl.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System.Drawing;
     using System.Reflection;

@@ -3,7 +3,7 @@ using System;
 namespace CCWin.SkinControl.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -6,7 +6,6 @@ namespace CCWin.SkinControl.Fakes
     /// SkinToolStrip 的填充码
     /// </summary>
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::CCWin.SkinControl.SkinToolStrip))]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("SkinToolStrip 的填充码")]
     public partial class ShimSkinToolStrip : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::CCWin.SkinControl.SkinToolStrip>
     {

@@ -12,7 +12,7 @@ namespace CCWin.SkinControl.Fakes
     /// SkinToolStrip 的填充码
     /// </summary>
     [DebuggerNonUserCode, DebuggerDisplay("SkinToolStrip 的填充码"), ShimClass(typeof(SkinToolStrip))]
-    public class ShimSkinToolStrip : ShimBase<SkinToolStrip>
+    public partial class ShimSkinToolStrip : ShimBase<SkinToolStrip>
     {
         /// <summary>
         /// 初始化 ShimSkinToolStrip 的新实例

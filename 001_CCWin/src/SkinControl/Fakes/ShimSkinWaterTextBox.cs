@@ -2,6 +2,7 @@
 
 namespace CCWin.SkinControl.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     /// <summary>
     /// CCWin.SkinControl.SkinWaterTextBox 的填充代码
     /// </summary>

@@ -14,7 +14,6 @@ namespace CCWin.SkinControl.Fakes {
     /// </summary>
     [ShimClass(typeof (SkinFileTransfersItem))]
     [DebuggerDisplay("SkinFileTransfersItem 的填充码")]
-    [DebuggerNonUserCode]
     public partial class ShimSkinFileTransfersItem : ShimBase<SkinFileTransfersItem> {
         /// <summary>
         ///初始化填充码类 <see cref="ShimSkinFileTransfersItem" /> 的新实例。

@@ -1,0 +1,221 @@
+// Fills a gap in the fakes: the state of StubSkinCode (constructor, CallBase, behaviour, observer and the
+// delegate fields its members read) is in none of the fakes' files. Written from what its members use
+// (CCWin.SkinControl.Fakes.StubSkinCode.cs, EltaLix.16.1.14.2.Fakes.3.cs, StubSkinCode.cs).
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using Microsoft.QualityTools.Testing.Fakes;
+using System.ComponentModel.Design;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Drawing;
+using System.Security.Permissions;
+using System.Security;
+using System.Windows.Forms.Design;
+using System.Windows.Forms;
+using System;
+
+namespace CCWin.SkinControl.Fakes
+{
+    public partial class StubSkinCode
+    {
+        private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        public StubSkinCode()
+        {
+        }
+
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TextGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImeMode> DefaultImeModeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Padding> DefaultMarginGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultMaximumSizeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultMinimumSizeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Padding> DefaultPaddingGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultSizeGet;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DestroyHandle01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> DisplayRectangleGet;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DockStyle> DockGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DockStyle> DockSetDockStyle;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> DoubleBufferedGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DoubleBufferedSetBoolean;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> FocusedGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> FontGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> FontSetFont;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> ForeColorGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> ForeColorSetColor;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Windows.Forms.AccessibleObject> GetAccessibilityObjectByIdInt32;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> GetPreferredSizeSize;
+
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified, global::System.Drawing.Rectangle> GetScaledBoundsRectangleSizeFBoundsSpecified;
+
+        public FakesDelegates.RefFunc<System.Windows.Forms.Message, bool> ProcessKeyMessageMessageRef;
+
+        public FakesDelegates.RefFunc<System.Windows.Forms.Message, bool> ProcessKeyPreviewMessageRef;
+
+        public FakesDelegates.Func<char, bool> ProcessMnemonicChar;
+
+        public FakesDelegates.Action Refresh01;
+
+        public FakesDelegates.Action ResetBackColor01;
+
+        public FakesDelegates.Action ResetCursor01;
+
+        public FakesDelegates.Action ResetFont01;
+
+        public FakesDelegates.Action ResetForeColor01;
+
+        public FakesDelegates.Action ResetRightToLeft01;
+
+        public FakesDelegates.Action ResetText01;
+
+        public FakesDelegates.Action<System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified> ScaleControlSizeFBoundsSpecified;
+
+        public FakesDelegates.Action<float, float> ScaleCoreSingleSingle;
+
+        public FakesDelegates.Action<bool, bool> SelectBooleanBoolean;
+
+        public FakesDelegates.Action<int, int, int, int, System.Windows.Forms.BoundsSpecified> SetBoundsCoreInt32Int32Int32Int32BoundsSpecified;
+
+        public FakesDelegates.Action<int, int> SetClientSizeCoreInt32Int32;
+
+        public FakesDelegates.Action<bool> SetVisibleCoreBoolean;
+
+        public FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> SizeFromClientSizeSize;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> RightToLeftGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> RightToLeftSetRightToLeft;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ScaleChildrenGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowFocusCuesGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowKeyboardCuesGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> SiteGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> SiteSetISite;
+
+        public void AttachBackingFieldToText()
+        {
+            string value;
+            if (TextGet == null && TextSetString == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
+                TextGet = holder.GetGetter();
+                TextSetString = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToDock()
+        {
+            global::System.Windows.Forms.DockStyle value;
+            if (DockGet == null && DockSetDockStyle == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(value);
+                DockGet = holder.GetGetter();
+                DockSetDockStyle = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToDoubleBuffered()
+        {
+            bool value;
+            if (DoubleBufferedGet == null && DoubleBufferedSetBoolean == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
+                DoubleBufferedGet = holder.GetGetter();
+                DoubleBufferedSetBoolean = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToFont()
+        {
+            global::System.Drawing.Font value;
+            if (FontGet == null && FontSetFont == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(value);
+                FontGet = holder.GetGetter();
+                FontSetFont = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToForeColor()
+        {
+            global::System.Drawing.Color value;
+            if (ForeColorGet == null && ForeColorSetColor == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
+                ForeColorGet = holder.GetGetter();
+                ForeColorSetColor = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToRightToLeft()
+        {
+            global::System.Windows.Forms.RightToLeft value;
+            if (RightToLeftGet == null && RightToLeftSetRightToLeft == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.RightToLeft>(value);
+                RightToLeftGet = holder.GetGetter();
+                RightToLeftSetRightToLeft = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToSite()
+        {
+            global::System.ComponentModel.ISite value;
+            if (SiteGet == null && SiteSetISite == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(value);
+                SiteGet = holder.GetGetter();
+                SiteSetISite = holder.GetSetter();
+            }
+        }
+    }
+}

@@ -1,0 +1,184 @@
+// Fills a gap in the fakes: the state of StubSkinWaterTextBox (constructor, CallBase, behaviour, observer and the
+// delegate fields its members read) is in none of the fakes' files. Written from what its members use
+// (StubSkinWaterTextBox.2.cs, StubSkinWaterTextBox.cs).
+using CCWin.SkinControl;
+using Microsoft.QualityTools.Testing.Fakes.Instances;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using Microsoft.QualityTools.Testing.Fakes;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System;
+
+namespace CCWin.SkinControl.Fakes
+{
+    public partial class StubSkinWaterTextBox
+    {
+        private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        public StubSkinWaterTextBox()
+        {
+        }
+
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft> RightToLeftGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft> RightToLeftSetRightToLeft;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ScaleChildrenGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> SelectedTextGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SelectedTextSetString;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SelectionLengthGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SelectionLengthSetInt32;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> ProcessKeyEventArgsMessageRef;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> ProcessKeyMessageMessageRef;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool> ProcessKeyPreviewMessageRef;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool> ProcessMnemonicChar;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Refresh01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetBackColor01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetCursor01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetFont01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetForeColor01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetRightToLeft01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetText01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified> ScaleControlSizeFBoundsSpecified;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> ScaleCoreSingleSingle;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> SelectBooleanBoolean;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int, global::System.Windows.Forms.BoundsSpecified> SetBoundsCoreInt32Int32Int32Int32BoundsSpecified;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> SetClientSizeCoreInt32Int32;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShortcutsEnabledGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShortcutsEnabledSetBoolean;
+
+        public FakesDelegates.Action<bool> SetVisibleCoreBoolean;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowFocusCuesGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowKeyboardCuesGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> SiteGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> SiteSetISite;
+
+        public FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> SizeFromClientSizeSize;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextBox;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TextGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> TextLengthGet;
+
+        public FakesDelegates.Func<string> ToString01;
+
+        public FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;
+
+        public void AttachBackingFieldToRightToLeft()
+        {
+            global::System.Windows.Forms.RightToLeft value;
+            if (RightToLeftGet == null && RightToLeftSetRightToLeft == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.RightToLeft>(value);
+                RightToLeftGet = holder.GetGetter();
+                RightToLeftSetRightToLeft = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToSelectedText()
+        {
+            string value;
+            if (SelectedTextGet == null && SelectedTextSetString == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
+                SelectedTextGet = holder.GetGetter();
+                SelectedTextSetString = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToSelectionLength()
+        {
+            int value;
+            if (SelectionLengthGet == null && SelectionLengthSetInt32 == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(value);
+                SelectionLengthGet = holder.GetGetter();
+                SelectionLengthSetInt32 = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToShortcutsEnabled()
+        {
+            bool value;
+            if (ShortcutsEnabledGet == null && ShortcutsEnabledSetBoolean == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
+                ShortcutsEnabledGet = holder.GetGetter();
+                ShortcutsEnabledSetBoolean = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToSite()
+        {
+            System.ComponentModel.ISite value;
+            if (SiteGet == null && SiteSetISite == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value);
+                SiteGet = holder.GetGetter();
+                SiteSetISite = holder.GetSetter();
+            }
+        }
+
+        public void AttachBackingFieldToText()
+        {
+            string value;
+            if (TextGet == null && TextSetString == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            {
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
+                TextGet = holder.GetGetter();
+                TextSetString = holder.GetSetter();
+            }
+        }
+    }
+}
