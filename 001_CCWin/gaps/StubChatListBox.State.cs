@@ -41,113 +41,72 @@ namespace CCWin.SkinControl.Fakes
 
         public FakesDelegates.Action ResetText01;
 
-        public FakesDelegates.Action ResetText01238;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<RightToLeft> RightToLeftGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RightToLeft> RightToLeftGet238;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RightToLeft> RightToLeftSetRightToLeft;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RightToLeft> RightToLeftSetRightToLeft238;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ScaleChildrenGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ScaleChildrenGet238;
 
         public FakesDelegates.Action<SizeF, BoundsSpecified> ScaleControlSizeFBoundsSpecified;
 
-        public FakesDelegates.Action<SizeF, BoundsSpecified> ScaleControlSizeFBoundsSpecified238;
-
         public FakesDelegates.Action<float, float> ScaleCoreSingleSingle;
-
-        public FakesDelegates.Action<float, float> ScaleCoreSingleSingle238;
 
         public FakesDelegates.Action<bool, bool> SelectBooleanBoolean;
 
-        public FakesDelegates.Action<bool, bool> SelectBooleanBoolean238;
-
         public FakesDelegates.Action<int, int, int, int, BoundsSpecified> SetBoundsCoreInt32Int32Int32Int32BoundsSpecified;
-
-        public FakesDelegates.Action<int, int, int, int, BoundsSpecified> SetBoundsCoreInt32Int32Int32Int32BoundsSpecified238;
 
         public FakesDelegates.Action<int, int> SetClientSizeCoreInt32Int32;
 
-        public FakesDelegates.Action<int, int> SetClientSizeCoreInt32Int32238;
-
         public FakesDelegates.Action<bool> SetVisibleCoreBoolean;
-
-        public FakesDelegates.Action<bool> SetVisibleCoreBoolean238;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowFocusCuesGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowFocusCuesGet238;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowKeyboardCuesGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowKeyboardCuesGet238;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ISite> SiteGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ISite> SiteGet238;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ISite> SiteSetISite;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ISite> SiteSetISite238;
 
         public FakesDelegates.Func<Size, Size> SizeFromClientSizeSize;
 
-        public FakesDelegates.Func<Size, Size> SizeFromClientSizeSize238;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TextGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextGet238;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString238;
-
         public FakesDelegates.Func<string> ToString01;
 
-        public FakesDelegates.Func<string> ToString01238;
-
         public FakesDelegates.RefAction<Message> WndProcMessageRef;
-
-        public FakesDelegates.RefAction<Message> WndProcMessageRef238;
 
         public void AttachBackingFieldToRightToLeft()
         {
             RightToLeft value;
-            if (RightToLeftGet == null && RightToLeftSetRightToLeft == null && RightToLeftSetRightToLeft238 == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (RightToLeftGet == null && RightToLeftSetRightToLeft == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<RightToLeft>(value);
                 RightToLeftGet = holder.GetGetter();
                 RightToLeftSetRightToLeft = holder.GetSetter();
-                RightToLeftSetRightToLeft238 = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToSite()
         {
             ISite value;
-            if (SiteGet == null && SiteSetISite == null && SiteSetISite238 == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (SiteGet == null && SiteSetISite == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<ISite>(value);
                 SiteGet = holder.GetGetter();
                 SiteSetISite = holder.GetSetter();
-                SiteSetISite238 = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToText()
         {
             string value;
-            if (TextGet == null && TextSetString == null && TextSetString238 == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (TextGet == null && TextSetString == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
                 TextGet = holder.GetGetter();
                 TextSetString = holder.GetSetter();
-                TextSetString238 = holder.GetSetter();
             }
         }
     }

@@ -55,89 +55,46 @@ namespace CCWin.SkinControl.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Cursor> DefaultCursorGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Cursor> DefaultCursorGetCallObserver;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ImeMode> DefaultImeModeGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.ImeMode> DefaultImeModeGetCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Padding> DefaultMarginGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Padding> DefaultMarginGetCallObserver;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultMaximumSizeGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> DefaultMaximumSizeGetCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultMinimumSizeGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> DefaultMinimumSizeGetCallObserver;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Padding> DefaultPaddingGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.Padding> DefaultPaddingGetCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> DefaultSizeGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> DefaultSizeGetCallObserver;
-
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DestroyHandle01;
-
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DestroyHandleCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> DisplayRectangleGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> DisplayRectangleGetCallObserver;
-
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean;
-
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBooleanCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.DockStyle> DockGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DockStyle> DockGetCallObserver;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DockStyle> DockSetDockStyle;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.DockStyle> DockSetDockStyleCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> DoubleBufferedGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DoubleBufferedGetCallObserver;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DoubleBufferedSetBoolean;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DoubleBufferedSetBooleanCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> FocusedGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> FocusedGetCallObserver;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> FontGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> FontGetCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> FontSetFont;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> FontSetFontCallObserver;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> ForeColorGet;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> ForeColorGetCallObserver;
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> ForeColorSetColor;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> ForeColorSetColorCallObserver;
-
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Windows.Forms.AccessibleObject> GetAccessibilityObjectByIdInt32;
-
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Windows.Forms.AccessibleObject> GetAccessibilityObjectByIdInt32CallObserver;
 
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func
                     <global::System.Drawing.Size, global::System.Drawing.Size> GetPreferredSizeSize;
-
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func
-                    <global::System.Drawing.Size, global::System.Drawing.Size> GetPreferredSizeSizeCallObserver;
 
         public void AttachBackingFieldToSite()
         {
@@ -164,48 +121,44 @@ namespace CCWin.SkinControl.Fakes
         public void AttachBackingFieldToDock()
         {
             global::System.Windows.Forms.DockStyle value;
-            if (DockGet == null && DockSetDockStyle == null && DockSetDockStyleCallObserver == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (DockGet == null && DockSetDockStyle == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Windows.Forms.DockStyle>(value);
                 DockGet = holder.GetGetter();
                 DockSetDockStyle = holder.GetSetter();
-                DockSetDockStyleCallObserver = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToDoubleBuffered()
         {
             bool value;
-            if (DoubleBufferedGet == null && DoubleBufferedSetBoolean == null && DoubleBufferedSetBooleanCallObserver == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (DoubleBufferedGet == null && DoubleBufferedSetBoolean == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                 DoubleBufferedGet = holder.GetGetter();
                 DoubleBufferedSetBoolean = holder.GetSetter();
-                DoubleBufferedSetBooleanCallObserver = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToFont()
         {
             global::System.Drawing.Font value;
-            if (FontGet == null && FontSetFont == null && FontSetFontCallObserver == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (FontGet == null && FontSetFont == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(value);
                 FontGet = holder.GetGetter();
                 FontSetFont = holder.GetSetter();
-                FontSetFontCallObserver = holder.GetSetter();
             }
         }
 
         public void AttachBackingFieldToForeColor()
         {
             global::System.Drawing.Color value;
-            if (ForeColorGet == null && ForeColorSetColor == null && ForeColorSetColorCallObserver == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (ForeColorGet == null && ForeColorSetColor == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
                 ForeColorGet = holder.GetGetter();
                 ForeColorSetColor = holder.GetSetter();
-                ForeColorSetColorCallObserver = holder.GetSetter();
             }
         }
     }

@@ -129,21 +129,11 @@ namespace CCWin.SkinControl.Fakes
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TextGet;
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextGetInvocationTarget;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSet;
-
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString;
-
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetStringInvocationTarget;
 
         public FakesDelegates.Func<string> ToString01;
 
-        public FakesDelegates.Func<string> ToString01InvocationTarget;
-
         public FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;
-
-        public FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRefInvocationTarget;
 
         public void AttachBackingFieldToRightToLeft()
         {
@@ -214,13 +204,11 @@ namespace CCWin.SkinControl.Fakes
         public void AttachBackingFieldToText()
         {
             string value;
-            if (TextGet == null && TextSet == null && TextSetString == null && TextSetStringInvocationTarget == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
+            if (TextGet == null && TextSetString == null && !this.___callBase && this.InstanceBehavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
                 TextGet = holder.GetGetter();
-                TextSet = holder.GetSetter();
                 TextSetString = holder.GetSetter();
-                TextSetStringInvocationTarget = holder.GetSetter();
             }
         }
     }
