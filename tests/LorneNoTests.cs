@@ -22,9 +22,9 @@ namespace Tests
         static void Answer(params object[] answers)
         {
             // Mono's file dialog opens in the folder it used last (~/.mono/mwf_config); where another test has
-            // deleted that folder it stops on an error box, so it is pointed at one that stands.
-            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
-                .Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetTempPath() });
+            // deleted that folder it stops on an error box, so it is pointed at a small one that stands.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[]
+                { "FileDialog", "LastFolder", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lorne-dialogs")).FullName });
             var queue = new Queue<object>(answers);
             var done = new HashSet<Form>();
             timer?.Dispose();
