@@ -107,8 +107,11 @@ namespace Tests
                     Assert.Equal(40, mine(form));
                     var others = (FakesDelegates.Func<TalteNiaMain, int>)ShimRuntime.GetShim(typeof(TalteNiaMain), new TalteNiaMain(), "get_CaptionHeight", typeof(int));
                     Assert.Equal(20, others(form));
+                    ShimTalteNiaMain.BehaveAsNotImplemented();
+                    Assert.Same(ShimBehaviors.NotImplemented, ShimBehaviors.GetBehavior(typeof(TalteNiaMain)));
                 }
                 Assert.Null(ShimRuntime.GetShim(typeof(TalteNiaMain), form, "get_CaptionHeight", typeof(int)));
+                Assert.Null(ShimBehaviors.GetBehavior(typeof(TalteNiaMain)));
             }
         }
 

@@ -36,7 +36,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         protected ShimBase() : base(typeof(T))
         {
-            // As in the real runtime, a shim made without an instance wraps a fresh uninitialized one.
+            // A shim made without an instance wraps a fresh uninitialized one (never finalized).
             Type t = typeof(T);
             if (!t.IsAbstract && !t.IsInterface)
             {
@@ -55,33 +55,23 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         public T Instance { get { return instance; } }
 
         internal override object InstanceObject { get { return instance; } }
-
-        public IShimBehavior InstanceBehavior
-        {
-            set { ShimBehaviors.AttachToInstance(instance, value); }
-        }
-
-        public static implicit operator T(ShimBase<T> shim)
-        {
-            return shim.instance;
-        }
     }
 
     public static class ShimRuntime
     {
-        static string Key(Type type, object instance, string name, Type returnType, Type[] parameterTypes)
+        static string Key(Type type, string name, Type returnType, Type[] parameterTypes)
         {
-            string key = type.AssemblyQualifiedName + "|" + (instance == null ? "*" : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(instance).ToString()) + "|" + name + "|" + returnType;
+            string key = type.AssemblyQualifiedName + "|" + name + "|" + returnType;
             foreach (Type p in parameterTypes ?? Type.EmptyTypes) key += "|" + p;
             return key;
         }
 
         static void Set(Delegate shim, Type type, object instance, string name, Type returnType, Type[] parameterTypes)
         {
-            ShimsContext context = ShimsContext.Current;
-            string key = Key(type, instance, name, returnType, parameterTypes);
-            if (shim == null) context.Shims.Remove(key);
-            else context.Shims[key] = shim;
+            var shims = ShimsContext.Current.ShimsOf(instance, true);
+            string key = Key(type, name, returnType, parameterTypes);
+            if (shim == null) shims.Remove(key);
+            else shims[key] = shim;
         }
 
         public static void SetShimPublicInstance(Delegate optionalStub, Type type, object optionalReceiver, string name, Type returnType, params Type[] parameterTypes)
@@ -113,10 +103,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         public static Delegate GetShim(Type type, object instance, string name, Type returnType, params Type[] parameterTypes)
         {
             ShimsContext context = ShimsContext.Active;
-            Delegate shim;
             if (context == null) return null;
-            if (instance != null && context.Shims.TryGetValue(Key(type, instance, name, returnType, parameterTypes), out shim)) return shim;
-            return context.Shims.TryGetValue(Key(type, null, name, returnType, parameterTypes), out shim) ? shim : null;
+            string key = Key(type, name, returnType, parameterTypes);
+            Delegate shim;
+            var mine = instance == null ? null : context.ShimsOf(instance, false);
+            if (mine != null && mine.TryGetValue(key, out shim)) return shim;
+            return context.ShimsOf(null, false).TryGetValue(key, out shim) ? shim : null;
         }
 
         // Redirects TInterface on the shim's instance to target: recorded like any other shim.
@@ -169,8 +161,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         // Members without a shim throw ShimNotImplementedException.
         public static readonly IShimBehavior NotImplemented = new Behavior(m => { throw new ShimNotImplementedException(m); });
-        // Members without a shim run their own code.
-        public static readonly IShimBehavior Fallthrough = new Behavior(m => null);
         // Follows whatever Current is when the member is reached.
         public static readonly IShimBehavior CurrentProxy = new Behavior(m => { Delegate d; return Current.TryGetShimMethod(m, out d) ? d : null; });
 
@@ -185,11 +175,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             ShimsContext context = ShimsContext.Current;
             if (behavior == null) context.Behaviors.Remove(type);
             else context.Behaviors[type] = behavior;
-        }
-
-        public static void AttachToInstance(object instance, IShimBehavior behavior)
-        {
-            ShimsContext.Current.Bindings.Add(new object[] { instance, typeof(IShimBehavior), behavior });
         }
 
         // The behaviour attached to the type in the current context, or null.

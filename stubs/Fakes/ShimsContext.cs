@@ -12,7 +12,9 @@ namespace Microsoft.QualityTools.Testing.Fakes
         [ThreadStatic] static ShimsContext current;
 
         readonly ShimsContext outer;
-        internal readonly Dictionary<string, Delegate> Shims = new Dictionary<string, Delegate>();
+        // Per instance (by reference; the static and all-instances shims under a key of their own), member -> delegate.
+        readonly Dictionary<object, Dictionary<string, Delegate>> shims = new Dictionary<object, Dictionary<string, Delegate>>(new SameObject());
+        static readonly object NoInstance = new object();
         internal readonly Dictionary<Type, IShimBehavior> Behaviors = new Dictionary<Type, IShimBehavior>();
         internal readonly List<object[]> Bindings = new List<object[]>();
 
@@ -36,9 +38,26 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return current;
         }
 
+        internal Dictionary<string, Delegate> ShimsOf(object instance, bool create)
+        {
+            Dictionary<string, Delegate> of;
+            if (!shims.TryGetValue(instance ?? NoInstance, out of))
+            {
+                of = new Dictionary<string, Delegate>();
+                if (create) shims[instance ?? NoInstance] = of;
+            }
+            return of;
+        }
+
+        sealed class SameObject : IEqualityComparer<object>
+        {
+            public new bool Equals(object x, object y) { return ReferenceEquals(x, y); }
+            public int GetHashCode(object o) { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o); }
+        }
+
         public void Dispose()
         {
-            Shims.Clear();
+            shims.Clear();
             Behaviors.Clear();
             Bindings.Clear();
             if (current == this) current = outer;
