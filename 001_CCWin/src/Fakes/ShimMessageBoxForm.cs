@@ -181,7 +181,7 @@ namespace CCWin.Fakes
 			[ShimMethod("EEwS4KWN9HYoeRilCyi", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "EEwS4KWN9HYoeRilCyi", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "EEwS4KWN9HYoeRilCyi", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace CCWin.Fakes
 				// Action<MessageBoxForm, Form, Graphics>, with the shimmed form put in front of
 				// the original two parameters.
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.Windows.Forms.Form, System.Drawing.Graphics> shim = value.Uncurrify<global::CCWin.MessageBoxForm, System.Windows.Forms.Form, System.Drawing.Graphics>();
-				ShimRuntime.SetShimPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "DrawAlphaPart", typeof(System.Void), new System.Type[] { typeof(System.Windows.Forms.Form), typeof(System.Drawing.Graphics) } );
+				ShimRuntime.SetShimPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "DrawAlphaPart", typeof(void), new System.Type[] { typeof(System.Windows.Forms.Form), typeof(System.Drawing.Graphics) } );
 			}
 		}
 
@@ -209,7 +209,7 @@ namespace CCWin.Fakes
 			[ShimMethod("yaI2E9WjHlke5EZV6Rd", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "yaI2E9WjHlke5EZV6Rd", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "yaI2E9WjHlke5EZV6Rd", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace CCWin.Fakes
 			[ShimMethod("a6rhKDoulW", 36)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.Object, System.EventArgs> shim = value.Uncurrify<global::CCWin.MessageBoxForm, System.Object, System.EventArgs>();
-				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "a6rhKDoulW", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.EventArgs) } );
+				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "a6rhKDoulW", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.EventArgs) } );
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace CCWin.Fakes
 			[ShimMethod("c8f184IYlkHgCHLXgWx", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "c8f184IYlkHgCHLXgWx", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "c8f184IYlkHgCHLXgWx", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace CCWin.Fakes
 			[ShimMethod("cWFyqPlAX2xDTG2RMaT", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "cWFyqPlAX2xDTG2RMaT", typeof(System.Void), new System.Type[] { typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "cWFyqPlAX2xDTG2RMaT", typeof(void), new System.Type[] { typeof(System.Object) } );
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace CCWin.Fakes
 			[ShimMethod("J8vs03IfY1XxBt2B82v", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "J8vs03IfY1XxBt2B82v", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "J8vs03IfY1XxBt2B82v", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace CCWin.Fakes
 			[ShimMethod("Tv1wPblaVVk7LDvuT8D", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "Tv1wPblaVVk7LDvuT8D", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "Tv1wPblaVVk7LDvuT8D", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace CCWin.Fakes
 			set {
 				// ".ctor" is the compiled name of an instance constructor. It is registered as
 				// public instance code, with void as its return type.
-				ShimRuntime.SetShimPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, ".ctor", typeof(System.Void), new System.Type[] { } );
+				ShimRuntime.SetShimPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, ".ctor", typeof(void), new System.Type[] { } );
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace CCWin.Fakes
 			[ShimMethod("kRBvr8WQecS8S53VS0p", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "kRBvr8WQecS8S53VS0p", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "kRBvr8WQecS8S53VS0p", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -351,7 +351,7 @@ namespace CCWin.Fakes
 			[ShimMethod("DBPr0nlFoQi93hPHZkO", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "DBPr0nlFoQi93hPHZkO", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "DBPr0nlFoQi93hPHZkO", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -379,7 +379,7 @@ namespace CCWin.Fakes
 			[ShimMethod("qbHxwmWBaWeF71h6ErL", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object, System.Drawing.Rectangle> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "qbHxwmWBaWeF71h6ErL", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Drawing.Rectangle) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "qbHxwmWBaWeF71h6ErL", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Drawing.Rectangle) } );
 			}
 		}
 
@@ -391,7 +391,7 @@ namespace CCWin.Fakes
 			[ShimMethod("By0nr0WaUeMq7LCSh63", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object, System.Drawing.Point, System.Drawing.Point> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "By0nr0WaUeMq7LCSh63", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Drawing.Point), typeof(System.Drawing.Point) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "By0nr0WaUeMq7LCSh63", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Drawing.Point), typeof(System.Drawing.Point) } );
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace CCWin.Fakes
 			[ShimMethod("OnBackColorChanged", 36)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.EventArgs> shim = value.Uncurrify<global::CCWin.MessageBoxForm, System.EventArgs>();
-				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "OnBackColorChanged", typeof(System.Void), new System.Type[] { typeof(System.EventArgs) } );
+				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "OnBackColorChanged", typeof(void), new System.Type[] { typeof(System.EventArgs) } );
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace CCWin.Fakes
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor {
 			[ShimMethod(".cctor", 40)]
 			set {
-				ShimRuntime.SetShimNonPublicStatic( value, typeof(global::CCWin.MessageBoxForm), ".cctor", typeof(System.Void), new System.Type[] { } );
+				ShimRuntime.SetShimNonPublicStatic( value, typeof(global::CCWin.MessageBoxForm), ".cctor", typeof(void), new System.Type[] { } );
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace CCWin.Fakes
 			[ShimMethod("IZCWCDW1WOr07tqgtA9", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "IZCWCDW1WOr07tqgtA9", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "IZCWCDW1WOr07tqgtA9", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -451,7 +451,7 @@ namespace CCWin.Fakes
 			[ShimMethod("G4axZxlrQblbPqCdw4J", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Drawing.Point> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "G4axZxlrQblbPqCdw4J", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Point) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "G4axZxlrQblbPqCdw4J", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Point) } );
 			}
 		}
 
@@ -470,7 +470,7 @@ namespace CCWin.Fakes
 			[ShimMethod("Dj9LJtIpfPNKQKgZ9mc", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object, System.Drawing.Rectangle> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "Dj9LJtIpfPNKQKgZ9mc", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Drawing.Rectangle) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "Dj9LJtIpfPNKQKgZ9mc", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Drawing.Rectangle) } );
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace CCWin.Fakes
 			[ShimMethod("WlMlPAWt8O6opVNDJAb", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "WlMlPAWt8O6opVNDJAb", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "WlMlPAWt8O6opVNDJAb", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -500,7 +500,7 @@ namespace CCWin.Fakes
 			[ShimMethod("q4uZJsWDdj3PXEK4hRd", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.FormStartPosition> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "q4uZJsWDdj3PXEK4hRd", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.FormStartPosition) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "q4uZJsWDdj3PXEK4hRd", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.FormStartPosition) } );
 			}
 		}
 
@@ -550,7 +550,7 @@ namespace CCWin.Fakes
 			[ShimMethod("oEVyWiWEMPfqwCBF11v", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "oEVyWiWEMPfqwCBF11v", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "oEVyWiWEMPfqwCBF11v", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -558,7 +558,7 @@ namespace CCWin.Fakes
 			[ShimMethod("JwYtZGI6S4uIsuCIwbe", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "JwYtZGI6S4uIsuCIwbe", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "JwYtZGI6S4uIsuCIwbe", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -580,7 +580,7 @@ namespace CCWin.Fakes
 			[ShimMethod("eY8H15W5Jo4pmtmccql", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "eY8H15W5Jo4pmtmccql", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "eY8H15W5Jo4pmtmccql", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -604,7 +604,7 @@ namespace CCWin.Fakes
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fF9hmZIqTn {
 			[ShimMethod("fF9hmZIqTn", 36)]
 			set {
-				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "fF9hmZIqTn", typeof(System.Void), new System.Type[] { } );
+				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "fF9hmZIqTn", typeof(void), new System.Type[] { } );
 			}
 		}
 
@@ -612,14 +612,14 @@ namespace CCWin.Fakes
 			[ShimMethod("Jp9TsqWgxjKA2FLsHGF", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.DialogResult> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "Jp9TsqWgxjKA2FLsHGF", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.DialogResult) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "Jp9TsqWgxjKA2FLsHGF", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.DialogResult) } );
 			}
 		}
 
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action kodhLYqTZA {
 			[ShimMethod("kodhLYqTZA", 36)]
 			set {
-				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "kodhLYqTZA", typeof(System.Void), new System.Type[] { } );
+				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "kodhLYqTZA", typeof(void), new System.Type[] { } );
 			}
 		}
 
@@ -649,14 +649,14 @@ namespace CCWin.Fakes
 			[ShimMethod("Ux0hkZZRjw", 36)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.Object, System.Windows.Forms.PaintEventArgs> shim = value.Uncurrify<global::CCWin.MessageBoxForm, System.Object, System.Windows.Forms.PaintEventArgs>();
-				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "Ux0hkZZRjw", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.PaintEventArgs) } );
+				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "Ux0hkZZRjw", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.PaintEventArgs) } );
 			}
 		}
 
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action WMwhdA7pNk {
 			[ShimMethod("WMwhdA7pNk", 36)]
 			set {
-				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "WMwhdA7pNk", typeof(System.Void), new System.Type[] { } );
+				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "WMwhdA7pNk", typeof(void), new System.Type[] { } );
 			}
 		}
 
@@ -687,7 +687,7 @@ namespace CCWin.Fakes
 			[ShimMethod("OnVisibleChanged", 36)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.EventArgs> shim = value.Uncurrify<global::CCWin.MessageBoxForm, System.EventArgs>();
-				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "OnVisibleChanged", typeof(System.Void), new System.Type[] { typeof(System.EventArgs) } );
+				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "OnVisibleChanged", typeof(void), new System.Type[] { typeof(System.EventArgs) } );
 			}
 		}
 
@@ -707,7 +707,7 @@ namespace CCWin.Fakes
 			[ShimMethod("yHSuwEWv57UZAU7ent4", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "yHSuwEWv57UZAU7ent4", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "yHSuwEWv57UZAU7ent4", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -739,7 +739,7 @@ namespace CCWin.Fakes
 			[ShimMethod("wu1SaWWimkFvdmCny4s", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Drawing.Size> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "wu1SaWWimkFvdmCny4s", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Size) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "wu1SaWWimkFvdmCny4s", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Size) } );
 			}
 		}
 
@@ -774,7 +774,7 @@ namespace CCWin.Fakes
 			[ShimMethod("g2nDSNWb41y488pHDPi", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Int32> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "g2nDSNWb41y488pHDPi", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Int32) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "g2nDSNWb41y488pHDPi", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Int32) } );
 			}
 		}
 
@@ -793,7 +793,7 @@ namespace CCWin.Fakes
 			[ShimMethod("FGKnr1IL0dkIGNu6ItQ", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "FGKnr1IL0dkIGNu6ItQ", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "FGKnr1IL0dkIGNu6ItQ", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -801,7 +801,7 @@ namespace CCWin.Fakes
 			[ShimMethod("zTrJK5lwQvMhTj67QfK", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Drawing.Color> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "zTrJK5lwQvMhTj67QfK", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Color) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "zTrJK5lwQvMhTj67QfK", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Color) } );
 			}
 		}
 
@@ -809,7 +809,7 @@ namespace CCWin.Fakes
 			[ShimMethod("i0uLEVWSZePZ22HFL40", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Drawing.Color> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "i0uLEVWSZePZ22HFL40", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Color) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "i0uLEVWSZePZ22HFL40", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Color) } );
 			}
 		}
 
@@ -817,7 +817,7 @@ namespace CCWin.Fakes
 			[ShimMethod("rC9NqMW8OiM3fnWEmI9", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "rC9NqMW8OiM3fnWEmI9", typeof(System.Void), new System.Type[] { typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "rC9NqMW8OiM3fnWEmI9", typeof(void), new System.Type[] { typeof(System.Object) } );
 			}
 		}
 
@@ -860,7 +860,7 @@ namespace CCWin.Fakes
 			[ShimMethod("RI80GjWMC2ZFgbqa8B7", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "RI80GjWMC2ZFgbqa8B7", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "RI80GjWMC2ZFgbqa8B7", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -875,7 +875,7 @@ namespace CCWin.Fakes
 			[ShimMethod("QSTMCLWHswSJQ4dxvui", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Int32> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "QSTMCLWHswSJQ4dxvui", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Int32) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "QSTMCLWHswSJQ4dxvui", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Int32) } );
 			}
 		}
 
@@ -883,7 +883,7 @@ namespace CCWin.Fakes
 			[ShimMethod("km4aTGW4WLfY5phUtc3", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "km4aTGW4WLfY5phUtc3", typeof(System.Void), new System.Type[] { typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "km4aTGW4WLfY5phUtc3", typeof(void), new System.Type[] { typeof(System.Object) } );
 			}
 		}
 
@@ -895,7 +895,7 @@ namespace CCWin.Fakes
 			[ShimMethod("OnShown", 36)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.EventArgs> shim = value.Uncurrify<global::CCWin.MessageBoxForm, System.EventArgs>();
-				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "OnShown", typeof(System.Void), new System.Type[] { typeof(System.EventArgs) } );
+				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "OnShown", typeof(void), new System.Type[] { typeof(System.EventArgs) } );
 			}
 		}
 
@@ -914,7 +914,7 @@ namespace CCWin.Fakes
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action FYhh1RwMP8 {
 			[ShimMethod("FYhh1RwMP8", 36)]
 			set {
-				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "FYhh1RwMP8", typeof(System.Void), new System.Type[] { } );
+				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "FYhh1RwMP8", typeof(void), new System.Type[] { } );
 			}
 		}
 
@@ -934,7 +934,7 @@ namespace CCWin.Fakes
 			[ShimMethod("eKaQ8BWu2lqxCoFUyfB", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "eKaQ8BWu2lqxCoFUyfB", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "eKaQ8BWu2lqxCoFUyfB", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -963,7 +963,7 @@ namespace CCWin.Fakes
 		public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ADLptKIcP4DT0DBprao {
 			[ShimMethod("ADLptKIcP4DT0DBprao", 40)]
 			set {
-				ShimRuntime.SetShimNonPublicStatic( value, typeof(global::CCWin.MessageBoxForm), "ADLptKIcP4DT0DBprao", typeof(System.Void), new System.Type[] { } );
+				ShimRuntime.SetShimNonPublicStatic( value, typeof(global::CCWin.MessageBoxForm), "ADLptKIcP4DT0DBprao", typeof(void), new System.Type[] { } );
 			}
 		}
 
@@ -982,7 +982,7 @@ namespace CCWin.Fakes
 			[ShimMethod("cgRpsiWOUZIK68c1SUt", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object, System.Drawing.RectangleF> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "cgRpsiWOUZIK68c1SUt", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Drawing.RectangleF) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "cgRpsiWOUZIK68c1SUt", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Drawing.RectangleF) } );
 			}
 		}
 
@@ -1001,7 +1001,7 @@ namespace CCWin.Fakes
 			[ShimMethod("SX8uh1lkayPXY7AvdCI", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "SX8uh1lkayPXY7AvdCI", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "SX8uh1lkayPXY7AvdCI", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -1017,7 +1017,7 @@ namespace CCWin.Fakes
 			[ShimMethod("ePBYYrl4GZq7xM5asF8", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Drawing.Color> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "ePBYYrl4GZq7xM5asF8", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Color) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "ePBYYrl4GZq7xM5asF8", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Color) } );
 			}
 		}
 
@@ -1025,7 +1025,7 @@ namespace CCWin.Fakes
 			[ShimMethod("fQn6l7WRS6PX8S2xBEP", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "fQn6l7WRS6PX8S2xBEP", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "fQn6l7WRS6PX8S2xBEP", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -1044,7 +1044,7 @@ namespace CCWin.Fakes
 			[ShimMethod("AupSAIWeZnnZlJfVoUr", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "AupSAIWeZnnZlJfVoUr", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "AupSAIWeZnnZlJfVoUr", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -1052,7 +1052,7 @@ namespace CCWin.Fakes
 			[ShimMethod("CEcAW9lBuYGpaf7Ik7U", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "CEcAW9lBuYGpaf7Ik7U", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "CEcAW9lBuYGpaf7Ik7U", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -1068,7 +1068,7 @@ namespace CCWin.Fakes
 			[ShimMethod("EOLnjqWw0cLaVdwbajt", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "EOLnjqWw0cLaVdwbajt", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "EOLnjqWw0cLaVdwbajt", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object) } );
 			}
 		}
 
@@ -1076,7 +1076,7 @@ namespace CCWin.Fakes
 			[ShimMethod("EbekjwWYeqyM6BFjNhb", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.DialogResult> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "EbekjwWYeqyM6BFjNhb", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.DialogResult) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "EbekjwWYeqyM6BFjNhb", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.DialogResult) } );
 			}
 		}
 
@@ -1120,7 +1120,7 @@ namespace CCWin.Fakes
 			[ShimMethod("OnKeyPress", 36)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.Windows.Forms.KeyPressEventArgs> shim = value.Uncurrify<global::CCWin.MessageBoxForm, System.Windows.Forms.KeyPressEventArgs>();
-				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "OnKeyPress", typeof(System.Void), new System.Type[] { typeof(System.Windows.Forms.KeyPressEventArgs) } );
+				ShimRuntime.SetShimNonPublicInstance( shim, typeof(global::CCWin.MessageBoxForm), this.Instance, "OnKeyPress", typeof(void), new System.Type[] { typeof(System.Windows.Forms.KeyPressEventArgs) } );
 			}
 		}
 
@@ -1136,7 +1136,7 @@ namespace CCWin.Fakes
 			[ShimMethod("QwCBRiWsJDdjDndiuxp", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "QwCBRiWsJDdjDndiuxp", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "QwCBRiWsJDdjDndiuxp", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -1144,7 +1144,7 @@ namespace CCWin.Fakes
 			[ShimMethod("VPVyGYWqQAFHlnbgBKn", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "VPVyGYWqQAFHlnbgBKn", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "VPVyGYWqQAFHlnbgBKn", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -1152,7 +1152,7 @@ namespace CCWin.Fakes
 			[ShimMethod("VVkpjxWcpYBXL2UMyvo", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Boolean> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "VVkpjxWcpYBXL2UMyvo", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "VVkpjxWcpYBXL2UMyvo", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Boolean) } );
 			}
 		}
 
@@ -1198,7 +1198,7 @@ namespace CCWin.Fakes
 			[ShimMethod("hQELFsWXG9JHdPhSNmF", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, CCWin.SkinClass.RoundStyle> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "hQELFsWXG9JHdPhSNmF", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(CCWin.SkinClass.RoundStyle) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "hQELFsWXG9JHdPhSNmF", typeof(void), new System.Type[] { typeof(System.Object), typeof(CCWin.SkinClass.RoundStyle) } );
 			}
 		}
 
@@ -1206,7 +1206,7 @@ namespace CCWin.Fakes
 			[ShimMethod("jLKHqPlOMOYRs0nvo8G", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Drawing.Size> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "jLKHqPlOMOYRs0nvo8G", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Size) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "jLKHqPlOMOYRs0nvo8G", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Drawing.Size) } );
 			}
 		}
 
@@ -1248,7 +1248,7 @@ namespace CCWin.Fakes
 			[ShimMethod("qowDA1IHsfBmjcfo86h", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object, System.Object, System.Drawing.Rectangle, System.Drawing.Color, System.Windows.Forms.TextFormatFlags> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "qowDA1IHsfBmjcfo86h", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Object), typeof(System.Drawing.Rectangle), typeof(System.Drawing.Color), typeof(System.Windows.Forms.TextFormatFlags) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "qowDA1IHsfBmjcfo86h", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Object), typeof(System.Object), typeof(System.Drawing.Rectangle), typeof(System.Drawing.Color), typeof(System.Windows.Forms.TextFormatFlags) } );
 			}
 		}
 
@@ -1256,14 +1256,14 @@ namespace CCWin.Fakes
 			[ShimMethod("vPcrnkIGnHX8e0Bt6uf", 40)]
 			set {
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object> shim = value;
-				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "vPcrnkIGnHX8e0Bt6uf", typeof(System.Void), new System.Type[] { typeof(System.Object) } );
+				ShimRuntime.SetShimNonPublicStatic( shim, typeof(global::CCWin.MessageBoxForm), "vPcrnkIGnHX8e0Bt6uf", typeof(void), new System.Type[] { typeof(System.Object) } );
 			}
 		}
 
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action xF8hVurUYg {
 			[ShimMethod("xF8hVurUYg", 36)]
 			set {
-				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "xF8hVurUYg", typeof(System.Void), new System.Type[] { } );
+				ShimRuntime.SetShimNonPublicInstance( value.Uncurrify<global::CCWin.MessageBoxForm>(), typeof(global::CCWin.MessageBoxForm), this.Instance, "xF8hVurUYg", typeof(void), new System.Type[] { } );
 			}
 		}
 
@@ -1291,14 +1291,14 @@ namespace CCWin.Fakes
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.Windows.Forms.Form, System.Drawing.Graphics> DrawAlphaPartFormGraphics {
 				[ShimMethod("DrawAlphaPart", 20)]
 				set {
-					ShimRuntime.SetShimPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "DrawAlphaPart", typeof(System.Void), new System.Type[] { typeof(System.Windows.Forms.Form), typeof(System.Drawing.Graphics) } );
+					ShimRuntime.SetShimPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "DrawAlphaPart", typeof(void), new System.Type[] { typeof(System.Windows.Forms.Form), typeof(System.Drawing.Graphics) } );
 				}
 			}
 
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm> FYhh1RwMP8 {
 				[ShimMethod("FYhh1RwMP8", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "FYhh1RwMP8", typeof(System.Void), new System.Type[] { } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "FYhh1RwMP8", typeof(void), new System.Type[] { } );
 				}
 			}
 
@@ -1330,28 +1330,28 @@ namespace CCWin.Fakes
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.EventArgs> OnBackColorChangedEventArgs {
 				[ShimMethod("OnBackColorChanged", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "OnBackColorChanged", typeof(System.Void), new System.Type[] { typeof(System.EventArgs) } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "OnBackColorChanged", typeof(void), new System.Type[] { typeof(System.EventArgs) } );
 				}
 			}
 
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.Windows.Forms.KeyPressEventArgs> OnKeyPressKeyPressEventArgs {
 				[ShimMethod("OnKeyPress", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "OnKeyPress", typeof(System.Void), new System.Type[] { typeof(System.Windows.Forms.KeyPressEventArgs) } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "OnKeyPress", typeof(void), new System.Type[] { typeof(System.Windows.Forms.KeyPressEventArgs) } );
 				}
 			}
 
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.EventArgs> OnShownEventArgs {
 				[ShimMethod("OnShown", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "OnShown", typeof(System.Void), new System.Type[] { typeof(System.EventArgs) } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "OnShown", typeof(void), new System.Type[] { typeof(System.EventArgs) } );
 				}
 			}
 
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.EventArgs> OnVisibleChangedEventArgs {
 				[ShimMethod("OnVisibleChanged", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "OnVisibleChanged", typeof(System.Void), new System.Type[] { typeof(System.EventArgs) } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "OnVisibleChanged", typeof(void), new System.Type[] { typeof(System.EventArgs) } );
 				}
 			}
 
@@ -1376,35 +1376,35 @@ namespace CCWin.Fakes
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.Object, System.Windows.Forms.PaintEventArgs> Ux0hkZZRjwObjectPaintEventArgs {
 				[ShimMethod("Ux0hkZZRjw", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "Ux0hkZZRjw", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.PaintEventArgs) } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "Ux0hkZZRjw", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.Windows.Forms.PaintEventArgs) } );
 				}
 			}
 
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm> WMwhdA7pNk {
 				[ShimMethod("WMwhdA7pNk", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "WMwhdA7pNk", typeof(System.Void), new System.Type[] { } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "WMwhdA7pNk", typeof(void), new System.Type[] { } );
 				}
 			}
 
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm, System.Object, System.EventArgs> a6rhKDoulWObjectEventArgs {
 				[ShimMethod("a6rhKDoulW", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "a6rhKDoulW", typeof(System.Void), new System.Type[] { typeof(System.Object), typeof(System.EventArgs) } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "a6rhKDoulW", typeof(void), new System.Type[] { typeof(System.Object), typeof(System.EventArgs) } );
 				}
 			}
 
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm> fF9hmZIqTn {
 				[ShimMethod("fF9hmZIqTn", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "fF9hmZIqTn", typeof(System.Void), new System.Type[] { } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "fF9hmZIqTn", typeof(void), new System.Type[] { } );
 				}
 			}
 
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm> kodhLYqTZA {
 				[ShimMethod("kodhLYqTZA", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "kodhLYqTZA", typeof(System.Void), new System.Type[] { } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "kodhLYqTZA", typeof(void), new System.Type[] { } );
 				}
 			}
 
@@ -1422,7 +1422,7 @@ namespace CCWin.Fakes
 			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::CCWin.MessageBoxForm> xF8hVurUYg {
 				[ShimMethod("xF8hVurUYg", 36)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "xF8hVurUYg", typeof(System.Void), new System.Type[] { } );
+					ShimRuntime.SetShimNonPublicInstance( value, typeof(global::CCWin.MessageBoxForm), null, "xF8hVurUYg", typeof(void), new System.Type[] { } );
 				}
 			}
 		}

@@ -4,7 +4,7 @@ namespace CCWin.SkinControl.Internals.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     using System.Diagnostics;
-    using Microsoft.QualityTools.Testing.Fakes.Delegates.CSkinDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.Delegates.CSkinDelegates;
     using System.Drawing;
     using CCWin.SkinControl.Internals;
     
