@@ -17,7 +17,9 @@ namespace Tests
         // Answers the modal dialogs the code opens, in order, from a timer on the UI thread: a file
         // dialog gets the path typed into its name box and its Save/Open button pressed; a message
         // box is closed with the result given. A new call drops what an earlier one left unanswered.
+        // title is the title of the last dialog answered.
         static Timer timer;
+        static string title;
 
         static void Answer(params object[] answers)
         {
@@ -25,6 +27,7 @@ namespace Tests
             // deleted that folder it stops on an error box, so it is pointed at a small one that stands.
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[]
                 { "FileDialog", "LastFolder", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lorne-dialogs")).FullName });
+            title = null;
             var queue = new Queue<object>(answers);
             var done = new HashSet<Form>();
             timer?.Dispose();
@@ -34,6 +37,7 @@ namespace Tests
                 var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !done.Contains(f));
                 if (form == null) return;
                 done.Add(form);
+                title = form.Text;
                 object a = queue.Dequeue();
                 if (queue.Count == 0) timer.Dispose();
                 if (a is string)
@@ -143,8 +147,10 @@ namespace Tests
             Assert.False(Method_Form.DiagConfirm("ok?"));
             Answer(DialogResult.OK);
             Method_Form.DiagSucess("done");
+            Assert.Equal("Sucess", title);
             Answer(DialogResult.OK);
             Method_Form.DiagError("failed");
+            Assert.Equal("Error", title);
         }
 
         [Fact]
@@ -270,7 +276,7 @@ namespace Tests
             Assert.Equal("2", Common.ExecuteScalar("select count(*) from tb_CusInfo"));
             Assert.Equal("Shop", Common.ExecuteScalar("select S_ComName from tb_CusInfo where S_CusId=@id", new object[] { new SqlParameter("@id", "c2") }));
             Assert.Equal("", Common.ExecuteScalar("select S_ComName from tb_CusInfo where S_CusId='none'"));
-            var cmd = new SqlCommand("select S_ComName from tb_CusInfo where S_CusId=@id");
+            var cmd = new SqlCommand { CommandText = "select S_ComName from tb_CusInfo where S_CusId=@id" };
             cmd.Parameters.Add(new SqlParameter("@id", "c1"));
             Assert.Equal("Salon", Common.ExecuteToValue(cmd));
             using (var r = Common.ExecuteReader("select S_CusId from tb_CusInfo order by S_CusId"))
@@ -278,6 +284,12 @@ namespace Tests
                 Assert.True(r.Read());
                 Assert.Equal("c1", r[0]);
             }
+            // The reader keeps the connection Common opened for it, and closing the reader closes it.
+            var reader = Common.ExecuteReader(cmd);
+            Assert.True(reader.Read());
+            Assert.Equal("Salon", reader[0]);
+            reader.Close();
+            Assert.Equal(ConnectionState.Closed, cmd.Connection.State);
             Assert.Equal(new[] { "c1", "c2" }, Common.ExecuteDataTable("select S_CusId from tb_CusInfo order by S_CusId").Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal(2, Common.ExecuteDataSet("select * from tb_CusInfo").Tables[0].Rows.Count);
         }

@@ -167,8 +167,8 @@ namespace LorneNo
         /// <param name="strSql">SQL 查询语句</param>
         public static DbDataReader ExecuteReader(string strSql)
         {
-            DbDataReader dr;
-            using (DbConnection conn = CreateConnection())
+            DbDataReader dr = null;
+            DbConnection conn = CreateConnection();
             {
                 using (DbCommand Cmd = CreateCommand(conn, strSql))
                 {
@@ -183,7 +183,7 @@ namespace LorneNo
                     }
                     finally
                     {
-                        conn.Close();
+                        if (dr == null) conn.Close();
                     }
                 }
             }
@@ -196,8 +196,8 @@ namespace LorneNo
         /// <param name="Cmd">SqlCommand对象</param>
         public static DbDataReader ExecuteReader(DbCommand Cmd)
         {
-            DbDataReader dr;
-            using (DbConnection conn = CreateConnection())
+            DbDataReader dr = null;
+            DbConnection conn = CreateConnection();
             {
                 Cmd.Connection = conn;
                 try
@@ -211,7 +211,7 @@ namespace LorneNo
                 }
                 finally
                 {
-                    conn.Close();
+                    if (dr == null) conn.Close();
                 }
             }
             return dr;

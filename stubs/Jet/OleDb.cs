@@ -46,9 +46,9 @@ namespace System.Data.OleDb
             return (OleDbDataReader)base.ExecuteReader();
         }
 
-        internal override StandInDataReader NewReader(List<ResultSet> sets, int affected, DbConnection closeWith)
+        internal override StandInDataReader NewReader(List<ResultSet> sets, int affected, StandInConnection connection, bool closeConnection)
         {
-            return new OleDbDataReader(sets, affected, closeWith);
+            return new OleDbDataReader(sets, affected, connection, closeConnection);
         }
 
         protected override DbParameter CreateDbParameter()
@@ -59,7 +59,7 @@ namespace System.Data.OleDb
 
     public sealed class OleDbDataReader : StandInDataReader
     {
-        internal OleDbDataReader(List<ResultSet> sets, int affected, DbConnection closeWith) : base(sets, affected, closeWith) { }
+        internal OleDbDataReader(List<ResultSet> sets, int affected, StandInConnection connection, bool closeConnection) : base(sets, affected, connection, closeConnection) { }
     }
 
     public sealed class OleDbParameter : StandInParameter

@@ -101,11 +101,6 @@ namespace System.Data.SqlClient
     {
         public SqlCommand() { }
 
-        public SqlCommand(string cmdText)
-        {
-            CommandText = cmdText;
-        }
-
         public SqlCommand(string cmdText, SqlConnection connection)
         {
             CommandText = cmdText;
@@ -146,6 +141,5 @@ namespace System.Data.SqlClient
         public override DbConnection CreateConnection() { return new SqlConnection(); }
         public override DbCommand CreateCommand() { return new SqlCommand(); }
         public override DbDataAdapter CreateDataAdapter() { return new SqlDataAdapter(); }
-        public override DbParameter CreateParameter() { return new SqlParameter(); }
     }
 }

@@ -10,6 +10,7 @@ namespace System.Data.SqlClient
     public abstract class StandInConnection : DbConnection
     {
         internal SqliteConnection Lite;
+        internal int Closes; // a reader handed out before the last close is closed with the connection
         string connectionString = "";
 
         internal abstract Dialect Dialect { get; }
@@ -46,6 +47,7 @@ namespace System.Data.SqlClient
             {
                 Lite.Dispose();
                 Lite = null;
+                Closes++;
             }
         }
 
@@ -159,13 +161,12 @@ namespace System.Data.SqlClient
         {
             int affected;
             List<ResultSet> sets = Run(out affected);
-            DbConnection closeWith = (behavior & CommandBehavior.CloseConnection) != 0 ? DbConnection : null;
-            return NewReader(sets, affected, closeWith);
+            return NewReader(sets, affected, (StandInConnection)DbConnection, (behavior & CommandBehavior.CloseConnection) != 0);
         }
 
-        internal virtual StandInDataReader NewReader(List<ResultSet> sets, int affected, DbConnection closeWith)
+        internal virtual StandInDataReader NewReader(List<ResultSet> sets, int affected, StandInConnection connection, bool closeConnection)
         {
-            return new StandInDataReader(sets, affected, closeWith);
+            return new StandInDataReader(sets, affected, connection, closeConnection);
         }
     }
 
@@ -226,20 +227,27 @@ namespace System.Data.SqlClient
         protected override void SetParameter(string parameterName, DbParameter value) { items[IndexOf(parameterName)] = value; }
     }
 
-    /// <summary>A reader over result sets already read to their end, so it holds no connection busy.</summary>
+    /// <summary>
+    /// A reader over result sets already read to their end, so it holds no connection busy; as the real
+    /// readers, it is closed when its connection closes, and closes it (CommandBehavior.CloseConnection).
+    /// </summary>
     public class StandInDataReader : DbDataReader
     {
         readonly List<ResultSet> sets;
         readonly int affected;
-        readonly DbConnection closeWith;
+        readonly StandInConnection connection;
+        readonly int closes;
+        readonly bool closeConnection;
         int set, row = -1;
         bool closed;
 
-        internal StandInDataReader(List<ResultSet> sets, int affected, DbConnection closeWith)
+        internal StandInDataReader(List<ResultSet> sets, int affected, StandInConnection connection, bool closeConnection)
         {
             this.sets = sets;
             this.affected = affected;
-            this.closeWith = closeWith;
+            this.connection = connection;
+            closes = connection.Closes;
+            this.closeConnection = closeConnection;
         }
 
         ResultSet Current { get { return set < sets.Count ? sets[set] : null; } }
@@ -247,18 +255,25 @@ namespace System.Data.SqlClient
         public override int Depth { get { return 0; } }
         public override int FieldCount { get { return Current == null ? 0 : Current.Names.Length; } }
         public override bool HasRows { get { return Current != null && Current.Rows.Count > 0; } }
-        public override bool IsClosed { get { return closed; } }
+        public override bool IsClosed { get { return closed || connection.Closes != closes; } }
         public override int RecordsAffected { get { return affected; } }
         public override object this[int ordinal] { get { return GetValue(ordinal); } }
         public override object this[string name] { get { return GetValue(GetOrdinal(name)); } }
 
+        void Open(string call)
+        {
+            if (IsClosed) throw new InvalidOperationException("Invalid attempt to call " + call + " when reader is closed.");
+        }
+
         public override bool Read()
         {
+            Open("Read");
             return Current != null && ++row < Current.Rows.Count;
         }
 
         public override bool NextResult()
         {
+            Open("NextResult");
             set++;
             row = -1;
             return Current != null;
@@ -266,12 +281,12 @@ namespace System.Data.SqlClient
 
         public override void Close()
         {
-            if (closed) return;
+            if (IsClosed) return;
             closed = true;
-            if (closeWith != null) closeWith.Close();
+            if (closeConnection) connection.Close();
         }
 
-        public override object GetValue(int ordinal) { return Current.Rows[row][ordinal]; }
+        public override object GetValue(int ordinal) { Open("GetValue"); return Current.Rows[row][ordinal]; }
         public override string GetName(int ordinal) { return Current.Names[ordinal]; }
         public override Type GetFieldType(int ordinal) { return Current.Types[ordinal]; }
         public override string GetDataTypeName(int ordinal) { return GetFieldType(ordinal).Name; }
