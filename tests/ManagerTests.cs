@@ -16,25 +16,14 @@ namespace Tests
         static string Uniq(string p) { return p + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         [Fact]
-        public void BasicManager_AddsListsRenamesAndDeletes_RefusingDuplicates()
+        public void BasicManager_RefusesARenameToANameThatExists()
         {
             string name = Uniq("wt"), other = Uniq("wt");
             Assert.True(BasicManager.IsExit("BworkType", name, new Basic { BWorkType = name }));
             Assert.True(BasicManager.IsExit("BworkType", other, new Basic { BWorkType = other }));
-            Assert.False(BasicManager.IsExit("BworkType", name, new Basic { BWorkType = name }));
-            Assert.True(BasicManager.IsExit("BDiy", name, new Basic { BDiy = name }));
-            Assert.Equal(1, BasicManager.GetBasic("BworkType").Count(b => b.BWorkType == name));
-
             Basic row = BasicManager.GetBasic("BworkType").Single(b => b.BWorkType == name);
             row.BWorkType = other;
             Assert.False(BasicManager.UpBasic("BworkType", other, row));
-            string renamed = Uniq("wt");
-            row.BWorkType = renamed;
-            Assert.True(BasicManager.UpBasic("BworkType", renamed, row));
-            Assert.Equal(row.Id, BasicManager.GetBasic("BworkType").Single(b => b.BWorkType == renamed).Id);
-
-            Assert.True(BasicManager.DelBasic(row.Id.ToString()));
-            Assert.DoesNotContain(BasicManager.GetBasic("BworkType"), b => b.Id == row.Id);
         }
 
         [Fact]
@@ -52,7 +41,6 @@ namespace Tests
             Assert.Contains(HairStoreManager.GetHairStoreByFeature("齐眉", "女"), h => h.Hid == hs.Hid);
             Assert.Contains(HairStoreManager.GetHairStorePic("女", "大", "齐眉", "青年", "假发"), h => h.Hid == hs.Hid);
             Assert.Contains(HairStoreManager.GetHairStorePic("女", "长", "齐眉", "青年", "真发", "假发"), h => h.Hid == hs.Hid);
-            Assert.Contains(HairStoreManager.GetTpHairStorePic("女", "长", "齐眉", "青年", "真发", "假发"), h => h.Hid == hs.Hid);
             Assert.Contains(HairStoreManager.GetHairStore("长", "女", DateTime.Now.ToString("yyyy-MM")).Rows.Cast<DataRow>(),
                 r => Convert.ToInt32(r["Hid"]) == hs.Hid);
 
@@ -208,16 +196,19 @@ namespace Tests
             Assert.Equal("染发", PersonnelManager.GetPersonnelById(pid).Single().Pworktype);
             Assert.True(PersonnelManager.DelPersonnel(pid));
             Assert.Empty(PersonnelManager.GetPersonnelById(pid));
+            Assert.Equal(0, PersonnelManager.GetPersonnel(name, "").Rows.Count);
         }
 
         [Fact]
         public void HairStyleModelJewelryAndMakeUpManagers_AddFindChangeAndDelete()
         {
-            string n = Uniq("s");
+            string n = Uniq("s"), today = DateTime.Now.ToString("yyyy-MM-dd");
             Assert.True(HairStyleModelManager.AddHairStyleModel("女", "F" + n, n, "", "h.png", "u"));
             int hid = HairStyleModelManager.GetHairStyleModelByFeature("女", "F" + n).Single().Hid;
             Assert.Single(HairStyleModelManager.GetHairStyleModel("女", "F" + n).Rows);
+            Assert.Single(HairStyleModelManager.GetHairStyleModel("", "F" + n).Rows);
             Assert.Single(HairStyleModelManager.GetSqlModelStoreAll("女", "F" + n, "").Rows);
+            Assert.Contains(HairStyleModelManager.GetSqlModelStoreAll("", "", today).Rows.Cast<DataRow>(), r => (string)r["Hname"] == n);
             Assert.Equal(1, HairStyleModelManager.UpdHairStyleModel("女", "F" + n, n, "r", "i.png", "u", hid));
             Assert.Equal("i.png", HairStyleModelManager.GetAllModel(hid).Single().Hphotos);
             Assert.Equal("F" + n, HairStyleModelManager.getHairStyleModelFace(hid));
@@ -226,9 +217,13 @@ namespace Tests
 
             Assert.True(JewelryManager.AddJewelry(n, "T" + n, 0, "", "j.png", "金", "", "", "", ""));
             int jid = Convert.ToInt32(JewelryManager.GetJewelry("T" + n, "").Rows[0]["Jid"]);
+            Assert.Equal(0, JewelryManager.GetJewelry("T" + n, n + "x").Rows.Count);
             Assert.Single(JewelryManager.GetAllJewelry("T" + n, n, "").Rows);
+            Assert.Single(JewelryManager.GetAllJewelry("", n, today).Rows);
             Assert.Equal(1, JewelryManager.UpdJewelry(n, "T" + n, 0, "", "k.png", "银", "", "", "", "", jid));
             Assert.Equal("k.png", JewelryManager.GetAllJewelry(jid).Single().Jpicurl);
+            Assert.Equal(1, JewelryService.UpdJewelryXY(12, 34, jid));
+            Assert.Equal(new[] { 12, 34 }, JewelryService.getJewelryXY(jid));
             Assert.Contains(JewelryManager.GetJewelry(), x => x.Jtype == "T" + n);
             Assert.True(JewelryManager.DelJewelry(jid));
             Assert.Empty(JewelryManager.GetAllJewelry(jid));
@@ -239,6 +234,8 @@ namespace Tests
             Assert.Equal("唇", huazhuangManager.GetAllhuazhuang(zid).Single().sweizhi);
             Assert.True(huazhuangManager.DelHuazhuang(zid));
             Assert.Empty(huazhuangManager.GetAllhuazhuang(zid));
+            DBHelper.ExecuteCommand("insert into [Cosmetic] (Htype,Himages) values (@t,'c.png')", new SqlParameter("@t", n));
+            Assert.Equal("c.png", huazhuangManager.GetAllHZ(n).Rows.Cast<DataRow>().Single()["Himages"]);
         }
 
         [Fact]

@@ -3,7 +3,6 @@
 // through Mono.Data.Sqlite, translating where T-SQL or Jet SQL differs from SQLite's.
 using System.Collections.Generic;
 using System.Data.Common;
-using System.Globalization;
 using System.IO;
 using System.Text;
 using Mono.Data.Sqlite;
@@ -25,7 +24,7 @@ namespace System.Data.SqlClient
         struct Tok
         {
             // ' ' space or comment, s string, q quoted name, w word, n number, p parameter,
-            // v @@variable, d Jet #date#, o anything else
+            // v @@variable, o anything else
             public char K; public string T;
             public Tok(char k, string t) { K = k; T = t; }
         }
@@ -145,11 +144,6 @@ namespace System.Data.SqlClient
                     j = j < 0 ? s.Length : j + 2;
                     k = ' ';
                 }
-                else if ((c == 'N' || c == 'n') && At(s, j, '\'') && d == Dialect.TSql)
-                {
-                    i++; // N'…' is a unicode literal; SQLite's literals all are
-                    continue;
-                }
                 else if (c == '\'' || c == '"' || c == '[')
                 {
                     char e = c == '[' ? ']' : c;
@@ -166,11 +160,6 @@ namespace System.Data.SqlClient
                 else if (c == '?' && d == Dialect.Jet)
                 {
                     k = 'p';
-                }
-                else if (c == '#' && d == Dialect.Jet && s.IndexOf('#', j) > j)
-                {
-                    j = s.IndexOf('#', j) + 1;
-                    k = 'd';
                 }
                 else if (char.IsDigit(c))
                 {
@@ -254,34 +243,11 @@ namespace System.Data.SqlClient
                 }
                 else if (x.K == 'v')
                 {
-                    o = w == "@@rowcount" ? "changes()" : w == "@@identity" ? "last_insert_rowid()" : o;
+                    o = w == "@@rowcount" ? "changes()" : o;
                 }
-                else if (x.K == 'd')
-                {
-                    o = "'" + JetDate(o.Trim('#')) + "'";
-                }
-                else if (x.K == 'o' && (o == "&" && d == Dialect.Jet || o == "+" && (Text(t, vals, Skip(t, i - 1, -1)) || Text(t, vals, after))))
+                else if (x.K == 'o' && o == "+" && (Text(t, vals, Skip(t, i - 1, -1)) || Text(t, vals, after)))
                 {
                     o = "||"; // both T-SQL and Jet join strings with +
-                }
-                else if (x.K == 'w' && Is(t, after, "("))
-                {
-                    int close = Skip(t, after + 1, 1);
-                    bool empty = Is(t, close, ")");
-                    if (empty && (w == "getdate" || w == "now"))
-                    {
-                        o = "datetime('now','localtime')";
-                        i = close;
-                    }
-                    else if (empty && w == "date" && d == Dialect.Jet)
-                    {
-                        o = "date('now','localtime')";
-                        i = close;
-                    }
-                    else if (w == "isnull" || w == "len")
-                    {
-                        o = w == "isnull" ? "ifnull" : "length";
-                    }
                 }
                 else if (x.K == 'w' && w == "top" && (Is(t, Skip(t, i - 1, -1), "select") || Is(t, Skip(t, i - 1, -1), "distinct")))
                 {
@@ -334,13 +300,6 @@ namespace System.Data.SqlClient
             if (v is bool) return (bool)v ? 1 : 0;
             if (v is char) return v.ToString();
             return v;
-        }
-
-        static string JetDate(string s)
-        {
-            DateTime t;
-            if (!DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out t)) return s;
-            return t.ToString(t.TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -10,9 +10,6 @@ namespace HairProject.DAL
     /// </summary>
     public class HairImageService
     {
-        public HairImageService()
-        { }
-
         /// <summary>
         /// 是否存在该记录
         /// </summary>
@@ -77,7 +74,7 @@ namespace HairProject.DAL
                 new OleDbParameter("@ImgID",ImgID)
             };
             DataTable dt = DBHelper.GetDataSet(strSql, parameters);
-            if (dt == null || dt.Rows.Count == 0)
+            if (dt.Rows.Count == 0)
             {
                 return null;
             }
