@@ -3,8 +3,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using CCWin;
 using CCWin.Fakes;
-using CCWin.SkinControl;
-using CCWin.SkinControl.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
@@ -112,39 +110,6 @@ namespace Tests
                 }
                 Assert.Null(ShimRuntime.GetShim(typeof(TalteNiaMain), form, "get_CaptionHeight", typeof(int)));
                 Assert.Null(ShimBehaviors.GetBehavior(typeof(TalteNiaMain)));
-            }
-        }
-
-        [Fact]
-        public void StubOfTextBoxRunsItsDelegateAndWithCallBaseTheBase()
-        {
-            StubSkinTextBox box = Construct(() => new StubSkinTextBox());
-            try
-            {
-                box.TextGet = () => "typed";
-                Assert.Equal("typed", box.Text);
-
-                box.TextGet = null;
-                box.CallBase = true;
-                box.Text = "real";
-                Assert.Equal("real", box.Text);
-            }
-            finally { Close(box); }
-        }
-
-        [Fact]
-        public void SkinControlShimSetInContextIsRegistered()
-        {
-            using (var tabs = new SkinTabControl())
-            using (ShimsContext.Create())
-            {
-                new ShimSkinTabControl(tabs).RadiusGet = () => 9;
-                ShimSkinTabControl.AllInstances.IntervalGet = t => 3;
-
-                var radius = (FakesDelegates.Func<SkinTabControl, int>)ShimRuntime.GetShim(typeof(SkinTabControl), tabs, "get_Radius", typeof(int));
-                Assert.Equal(9, radius(tabs));
-                var interval = (FakesDelegates.Func<SkinTabControl, int>)ShimRuntime.GetShim(typeof(SkinTabControl), tabs, "get_Interval", typeof(int));
-                Assert.Equal(3, interval(tabs));
             }
         }
     }

@@ -29,7 +29,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
         public delegate void RefAction<T1>(ref T1 arg1);
         public delegate void RefAction<in T1, T2>(T1 arg1, ref T2 arg2);
         public delegate void RefRefAction<T1, T2>(ref T1 arg1, ref T2 arg2);
-        public delegate void RefRefAction<in T1, T2, T3>(T1 arg1, ref T2 arg2, ref T3 arg3);
         public delegate void RefRefAction<in T1, in T2, T3, T4>(T1 arg1, T2 arg2, ref T3 arg3, ref T4 arg4);
         public delegate void OutAction<T1>(out T1 arg1);
         public delegate void OutAction<in T1, T2>(T1 arg1, out T2 arg2);
@@ -47,8 +46,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
         public delegate TResult OutFunc<in T1, in T2, in T3, T4, out TResult>(T1 arg1, T2 arg2, T3 arg3, out T4 arg4);
         public delegate TResult OutFunc<in T1, in T2, in T3, in T4, T5, out TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, out T5 arg5);
         public delegate TResult OutFunc<in T1, in T2, in T3, in T4, in T5, T6, out TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, out T6 arg6);
-        public delegate TResult OutOutFunc<T1, T2, out TResult>(out T1 arg1, out T2 arg2);
-        public delegate TResult OutOutFunc<in T1, T2, T3, out TResult>(T1 arg1, out T2 arg2, out T3 arg3);
         public delegate TResult OutOutFunc<in T1, in T2, T3, T4, out TResult>(T1 arg1, T2 arg2, out T3 arg3, out T4 arg4);
     }
 }

@@ -49,16 +49,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
             if (d == null) return null;
             return (T @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8) => d(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
         }
-        public static FakesDelegates.Action<T, T1, T2, T3, T4, T5, T6, T7, T8, T9> Uncurrify<T, T1, T2, T3, T4, T5, T6, T7, T8, T9>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9) => d(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9);
-        }
-        public static FakesDelegates.Action<T, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> Uncurrify<T, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10) => d(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10);
-        }
         public static FakesDelegates.Action<T, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11> Uncurrify<T, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11> d)
         {
             if (d == null) return null;
@@ -94,30 +84,10 @@ namespace Microsoft.QualityTools.Testing.Fakes
             if (d == null) return null;
             return (T @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5) => d(arg1, arg2, arg3, arg4, arg5);
         }
-        public static FakesDelegates.Func<T, T1, T2, T3, T4, T5, T6, TResult> Uncurrify<T, T1, T2, T3, T4, T5, T6, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6) => d(arg1, arg2, arg3, arg4, arg5, arg6);
-        }
         public static FakesDelegates.RefAction<T, T1> Uncurrify<T, T1>(this FakesDelegates.RefAction<T1> d)
         {
             if (d == null) return null;
             return (T @this, ref T1 arg1) => d(ref arg1);
-        }
-        public static FakesDelegates.RefRefAction<T, T1, T2> Uncurrify<T, T1, T2>(this FakesDelegates.RefRefAction<T1, T2> d)
-        {
-            if (d == null) return null;
-            return (T @this, ref T1 arg1, ref T2 arg2) => d(ref arg1, ref arg2);
-        }
-        public static FakesDelegates.RefRefAction<T, T1, T2, T3> Uncurrify<T, T1, T2, T3>(this FakesDelegates.RefRefAction<T1, T2, T3> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, ref T2 arg2, ref T3 arg3) => d(arg1, ref arg2, ref arg3);
-        }
-        public static FakesDelegates.OutAction<T, T1> Uncurrify<T, T1>(this FakesDelegates.OutAction<T1> d)
-        {
-            if (d == null) return null;
-            return (T @this, out T1 arg1) => d(out arg1);
         }
         public static FakesDelegates.OutAction<T, T1, T2> Uncurrify<T, T1, T2>(this FakesDelegates.OutAction<T1, T2> d)
         {
@@ -138,46 +108,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
         {
             if (d == null) return null;
             return (T @this, T1 arg1, T2 arg2, out T3 arg3, out T4 arg4) => d(arg1, arg2, out arg3, out arg4);
-        }
-        public static FakesDelegates.RefFunc<T, T1, TResult> Uncurrify<T, T1, TResult>(this FakesDelegates.RefFunc<T1, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, ref T1 arg1) => d(ref arg1);
-        }
-        public static FakesDelegates.OutFunc<T, T1, TResult> Uncurrify<T, T1, TResult>(this FakesDelegates.OutFunc<T1, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, out T1 arg1) => d(out arg1);
-        }
-        public static FakesDelegates.OutFunc<T, T1, T2, TResult> Uncurrify<T, T1, T2, TResult>(this FakesDelegates.OutFunc<T1, T2, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, out T2 arg2) => d(arg1, out arg2);
-        }
-        public static FakesDelegates.OutFunc<T, T1, T2, T3, TResult> Uncurrify<T, T1, T2, T3, TResult>(this FakesDelegates.OutFunc<T1, T2, T3, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, T2 arg2, out T3 arg3) => d(arg1, arg2, out arg3);
-        }
-        public static FakesDelegates.OutFunc<T, T1, T2, T3, T4, TResult> Uncurrify<T, T1, T2, T3, T4, TResult>(this FakesDelegates.OutFunc<T1, T2, T3, T4, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, T2 arg2, T3 arg3, out T4 arg4) => d(arg1, arg2, arg3, out arg4);
-        }
-        public static FakesDelegates.OutFunc<T, T1, T2, T3, T4, T5, TResult> Uncurrify<T, T1, T2, T3, T4, T5, TResult>(this FakesDelegates.OutFunc<T1, T2, T3, T4, T5, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, out T5 arg5) => d(arg1, arg2, arg3, arg4, out arg5);
-        }
-        public static FakesDelegates.OutOutFunc<T, T1, T2, TResult> Uncurrify<T, T1, T2, TResult>(this FakesDelegates.OutOutFunc<T1, T2, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, out T1 arg1, out T2 arg2) => d(out arg1, out arg2);
-        }
-        public static FakesDelegates.OutOutFunc<T, T1, T2, T3, TResult> Uncurrify<T, T1, T2, T3, TResult>(this FakesDelegates.OutOutFunc<T1, T2, T3, TResult> d)
-        {
-            if (d == null) return null;
-            return (T @this, T1 arg1, out T2 arg2, out T3 arg3) => d(arg1, out arg2, out arg3);
         }
 
         // value.Uncurrify() with nothing to name the receiver type by: the receiver is taken as object.
@@ -206,40 +136,10 @@ namespace Microsoft.QualityTools.Testing.Fakes
             if (d == null) return null;
             return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4) => d(arg1, arg2, arg3, arg4);
         }
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5> Uncurrify<T1, T2, T3, T4, T5>(this FakesDelegates.Action<T1, T2, T3, T4, T5> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5) => d(arg1, arg2, arg3, arg4, arg5);
-        }
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6> Uncurrify<T1, T2, T3, T4, T5, T6>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6) => d(arg1, arg2, arg3, arg4, arg5, arg6);
-        }
         public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6, T7> Uncurrify<T1, T2, T3, T4, T5, T6, T7>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7> d)
         {
             if (d == null) return null;
             return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7) => d(arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-        }
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6, T7, T8> Uncurrify<T1, T2, T3, T4, T5, T6, T7, T8>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8) => d(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
-        }
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6, T7, T8, T9> Uncurrify<T1, T2, T3, T4, T5, T6, T7, T8, T9>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9) => d(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9);
-        }
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> Uncurrify<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10) => d(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10);
-        }
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11> Uncurrify<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10, T11 arg11) => d(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11);
         }
         public static FakesDelegates.Func<object, TResult> Uncurrify<TResult>(this FakesDelegates.Func<TResult> d)
         {
@@ -256,105 +156,10 @@ namespace Microsoft.QualityTools.Testing.Fakes
             if (d == null) return null;
             return (object @this, T1 arg1, T2 arg2) => d(arg1, arg2);
         }
-        public static FakesDelegates.Func<object, T1, T2, T3, TResult> Uncurrify<T1, T2, T3, TResult>(this FakesDelegates.Func<T1, T2, T3, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3) => d(arg1, arg2, arg3);
-        }
-        public static FakesDelegates.Func<object, T1, T2, T3, T4, TResult> Uncurrify<T1, T2, T3, T4, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4) => d(arg1, arg2, arg3, arg4);
-        }
-        public static FakesDelegates.Func<object, T1, T2, T3, T4, T5, TResult> Uncurrify<T1, T2, T3, T4, T5, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5) => d(arg1, arg2, arg3, arg4, arg5);
-        }
-        public static FakesDelegates.Func<object, T1, T2, T3, T4, T5, T6, TResult> Uncurrify<T1, T2, T3, T4, T5, T6, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6) => d(arg1, arg2, arg3, arg4, arg5, arg6);
-        }
         public static FakesDelegates.RefAction<object, T1> Uncurrify<T1>(this FakesDelegates.RefAction<T1> d)
         {
             if (d == null) return null;
             return (object @this, ref T1 arg1) => d(ref arg1);
-        }
-        public static FakesDelegates.RefRefAction<object, T1, T2> Uncurrify<T1, T2>(this FakesDelegates.RefRefAction<T1, T2> d)
-        {
-            if (d == null) return null;
-            return (object @this, ref T1 arg1, ref T2 arg2) => d(ref arg1, ref arg2);
-        }
-        public static FakesDelegates.RefRefAction<object, T1, T2, T3> Uncurrify<T1, T2, T3>(this FakesDelegates.RefRefAction<T1, T2, T3> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, ref T2 arg2, ref T3 arg3) => d(arg1, ref arg2, ref arg3);
-        }
-        public static FakesDelegates.OutAction<object, T1> Uncurrify<T1>(this FakesDelegates.OutAction<T1> d)
-        {
-            if (d == null) return null;
-            return (object @this, out T1 arg1) => d(out arg1);
-        }
-        public static FakesDelegates.OutAction<object, T1, T2> Uncurrify<T1, T2>(this FakesDelegates.OutAction<T1, T2> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, out T2 arg2) => d(arg1, out arg2);
-        }
-        public static FakesDelegates.OutOutAction<object, T1, T2> Uncurrify<T1, T2>(this FakesDelegates.OutOutAction<T1, T2> d)
-        {
-            if (d == null) return null;
-            return (object @this, out T1 arg1, out T2 arg2) => d(out arg1, out arg2);
-        }
-        public static FakesDelegates.OutOutAction<object, T1, T2, T3> Uncurrify<T1, T2, T3>(this FakesDelegates.OutOutAction<T1, T2, T3> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, out T2 arg2, out T3 arg3) => d(arg1, out arg2, out arg3);
-        }
-        public static FakesDelegates.OutOutAction<object, T1, T2, T3, T4> Uncurrify<T1, T2, T3, T4>(this FakesDelegates.OutOutAction<T1, T2, T3, T4> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, out T3 arg3, out T4 arg4) => d(arg1, arg2, out arg3, out arg4);
-        }
-        public static FakesDelegates.RefFunc<object, T1, TResult> Uncurrify<T1, TResult>(this FakesDelegates.RefFunc<T1, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, ref T1 arg1) => d(ref arg1);
-        }
-        public static FakesDelegates.OutFunc<object, T1, TResult> Uncurrify<T1, TResult>(this FakesDelegates.OutFunc<T1, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, out T1 arg1) => d(out arg1);
-        }
-        public static FakesDelegates.OutFunc<object, T1, T2, TResult> Uncurrify<T1, T2, TResult>(this FakesDelegates.OutFunc<T1, T2, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, out T2 arg2) => d(arg1, out arg2);
-        }
-        public static FakesDelegates.OutFunc<object, T1, T2, T3, TResult> Uncurrify<T1, T2, T3, TResult>(this FakesDelegates.OutFunc<T1, T2, T3, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, out T3 arg3) => d(arg1, arg2, out arg3);
-        }
-        public static FakesDelegates.OutFunc<object, T1, T2, T3, T4, TResult> Uncurrify<T1, T2, T3, T4, TResult>(this FakesDelegates.OutFunc<T1, T2, T3, T4, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, out T4 arg4) => d(arg1, arg2, arg3, out arg4);
-        }
-        public static FakesDelegates.OutFunc<object, T1, T2, T3, T4, T5, TResult> Uncurrify<T1, T2, T3, T4, T5, TResult>(this FakesDelegates.OutFunc<T1, T2, T3, T4, T5, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, T2 arg2, T3 arg3, T4 arg4, out T5 arg5) => d(arg1, arg2, arg3, arg4, out arg5);
-        }
-        public static FakesDelegates.OutOutFunc<object, T1, T2, TResult> Uncurrify<T1, T2, TResult>(this FakesDelegates.OutOutFunc<T1, T2, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, out T1 arg1, out T2 arg2) => d(out arg1, out arg2);
-        }
-        public static FakesDelegates.OutOutFunc<object, T1, T2, T3, TResult> Uncurrify<T1, T2, T3, TResult>(this FakesDelegates.OutOutFunc<T1, T2, T3, TResult> d)
-        {
-            if (d == null) return null;
-            return (object @this, T1 arg1, out T2 arg2, out T3 arg3) => d(arg1, out arg2, out arg3);
         }
     }
 }

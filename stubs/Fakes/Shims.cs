@@ -18,12 +18,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         bool TryGetShimMethod(MethodBase method, out Delegate shim);
     }
 
-    // Base of the shims of types that have no instances (static classes): it holds only the type.
+    // Base of the shims of types that have no instances (static classes).
     public abstract class ShimBase : IShim
     {
-        protected ShimBase(Type shimmedType) { ShimmedType = shimmedType; }
-
-        public Type ShimmedType { get; private set; }
+        protected ShimBase(Type shimmedType) { }
 
         object IShim.Instance { get { return InstanceObject; } }
 
@@ -129,19 +127,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             if (target == null) throw new ArgumentNullException("target");
             ShimsContext.Current.Bindings.Add(new object[] { shim.Instance, iface, target });
         }
-
-        // The object a Bind call put behind the interface on the instance, or null.
-        public static object GetBinding(object instance, Type iface)
-        {
-            ShimsContext context = ShimsContext.Active;
-            if (context == null) return null;
-            for (int i = context.Bindings.Count - 1; i >= 0; i--)
-            {
-                object[] b = context.Bindings[i];
-                if (ReferenceEquals(b[0], instance) && (Type)b[1] == iface) return b[2];
-            }
-            return null;
-        }
     }
 
     public static class ShimBehaviors
@@ -189,11 +174,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     [Serializable]
     public class ShimNotImplementedException : NotImplementedException
     {
-        public ShimNotImplementedException() { }
         public ShimNotImplementedException(MethodBase method) : base("No shim is set for " + method) { }
     }
 
-    // The member kinds a ShimMethodAttribute names; the fakes spell them under these four names.
+    // The member kinds a ShimMethodAttribute names; the fakes spell them under these four names (AccessTypes only as numbers).
     [Flags]
     public enum ShimFlags { Instance = 4, Static = 8, Public = 16, NonPublic = 32 }
 
@@ -204,25 +188,22 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     public enum ShimMethodOptions { Instance = 4, Static = 8, Public = 16, NonPublic = 32 }
 
     [Flags]
-    public enum AccessTypes { Instance = 4, Static = 8, Public = 16, NonPublic = 32 }
+    public enum AccessTypes { }
 
     // A class split over several files may carry it on more than one piece.
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class ShimClassAttribute : Attribute
     {
-        public ShimClassAttribute(Type shimmedType) { ShimmedType = shimmedType; }
-        public Type ShimmedType { get; private set; }
+        public ShimClassAttribute(Type shimmedType) { }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
     public sealed class ShimMethodAttribute : Attribute
     {
-        public ShimMethodAttribute(string name, int flags) { Name = name; Flags = flags; }
-        public ShimMethodAttribute(string name, ShimMethodFlags flags) : this(name, (int)flags) { }
-        public ShimMethodAttribute(string name, ShimMethodOptions flags) : this(name, (int)flags) { }
-        public ShimMethodAttribute(string name, AccessTypes flags) : this(name, (int)flags) { }
-        public ShimMethodAttribute(string name, BindingFlags flags) : this(name, (int)flags) { }
-        public string Name { get; private set; }
-        public int Flags { get; private set; }
+        public ShimMethodAttribute(string name, int flags) { }
+        public ShimMethodAttribute(string name, ShimMethodFlags flags) { }
+        public ShimMethodAttribute(string name, ShimMethodOptions flags) { }
+        public ShimMethodAttribute(string name, AccessTypes flags) { }
+        public ShimMethodAttribute(string name, BindingFlags flags) { }
     }
 }

@@ -87,21 +87,18 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     [Serializable]
     public class StubNotImplementedException : NotImplementedException
     {
-        public StubNotImplementedException() { }
         public StubNotImplementedException(string member) : base("No stub delegate is set for " + member) { }
     }
 
     public sealed class StubObservedCall
     {
-        public StubObservedCall(Type stubbedType, Delegate stubCall, object[] arguments)
+        public StubObservedCall(Type stubbedType, Delegate stubCall)
         {
             StubbedType = stubbedType;
             StubCall = stubCall;
-            Arguments = arguments;
         }
         public Type StubbedType { get; private set; }
         public Delegate StubCall { get; private set; }
-        public object[] Arguments { get; private set; }
     }
 
     // An observer that records every call it is told of, in order.
@@ -111,7 +108,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
         public void Enter(Type stubbedType, Delegate stubCall, params object[] args)
         {
-            calls.Add(new StubObservedCall(stubbedType, stubCall, args ?? new object[0]));
+            calls.Add(new StubObservedCall(stubbedType, stubCall));
         }
 
         public StubObservedCall[] GetCalls()
@@ -184,8 +181,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
         public StubValueHolder(T value) { this.value = value; }
 
-        public T Value { get { return value; } set { this.value = value; } }
-
         public FakesDelegates.Func<T> GetGetter() { return () => value; }
 
         public FakesDelegates.Action<T> GetSetter() { return v => value = v; }
@@ -194,7 +189,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
     public sealed class StubClassAttribute : Attribute
     {
-        public StubClassAttribute(Type stubbedType) { StubbedType = stubbedType; }
-        public Type StubbedType { get; private set; }
+        public StubClassAttribute(Type stubbedType) { }
     }
 }
