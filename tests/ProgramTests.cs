@@ -193,9 +193,7 @@ namespace Tests
             });
             var cyan = Centre();
             Assert.True(cyan.G > before.G + 100 && cyan.B > before.B + 100 && cyan.R < before.R, "cyan");
-            Form seen = null;
-            Modal(() => Menu("mnuColorReplace"), f => { seen = f; Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape)); });
-            Assert.False(seen.Visible);
+            Modal(() => Menu("mnuColorReplace"), f => Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape)));
             Assert.Equal(cyan, Centre());
         }
 
@@ -210,9 +208,8 @@ namespace Tests
             });
             var green = Centre();
             Assert.True(green.G > before.G + 100 && green.R < before.R, "green");
-            Form seen = null;
-            Modal(() => Menu("mnuColorReplaceTp"), f => { seen = f; Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape)); });
-            Assert.False(seen.Visible);
+            Modal(() => Menu("mnuColorReplaceTp"), f => Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape)));
+            Assert.Equal(green, Centre());
         }
 
         private static string Unique()

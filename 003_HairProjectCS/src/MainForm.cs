@@ -8,7 +8,7 @@ namespace HairProjectCS
     /// Main window: the client's photo (layer 0) with picture layers stacked over it in Fair. Each
     /// layer is a transparent PictureBox placed inside the one below, so all of them show at once.
     /// </summary>
-    public class MainForm : Form
+    public class MainForm : CCWin.Skin_Mac
     {
         //图层：0 照片，1 头发，2 饰品，3 化妆
         public PictureBox[] Fair;
@@ -16,7 +16,6 @@ namespace HairProjectCS
         private MenuStrip menuStrip1;
         private ToolStripMenuItem mnuFile;
         private ToolStripMenuItem mnuOpen;
-        private ToolStripMenuItem mnuExit;
         private ToolStripMenuItem mnuEdit;
         private ToolStripMenuItem mnuColorReplace;
         private ToolStripMenuItem mnuColorReplaceTp;
@@ -77,17 +76,11 @@ namespace HairProjectCS
             new DIYAddForm().ShowDialog();
         }
 
-        private void mnuExit_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
         private void InitializeComponent()
         {
             this.menuStrip1 = new MenuStrip();
             this.mnuFile = new ToolStripMenuItem("文件");
             this.mnuOpen = new ToolStripMenuItem("打开图片...");
-            this.mnuExit = new ToolStripMenuItem("退出");
             this.mnuEdit = new ToolStripMenuItem("编辑");
             this.mnuColorReplace = new ToolStripMenuItem("颜色替换...");
             this.mnuColorReplaceTp = new ToolStripMenuItem("颜色替换(RGB)...");
@@ -103,9 +96,7 @@ namespace HairProjectCS
             // 
             this.mnuOpen.Name = "mnuOpen";
             this.mnuOpen.Click += new EventHandler(this.mnuOpen_Click);
-            this.mnuExit.Name = "mnuExit";
-            this.mnuExit.Click += new EventHandler(this.mnuExit_Click);
-            this.mnuFile.DropDownItems.AddRange(new ToolStripItem[] { this.mnuOpen, this.mnuExit });
+            this.mnuFile.DropDownItems.AddRange(new ToolStripItem[] { this.mnuOpen });
             this.mnuColorReplace.Name = "mnuColorReplace";
             this.mnuColorReplace.Click += new EventHandler(this.mnuColorReplace_Click);
             this.mnuColorReplaceTp.Name = "mnuColorReplaceTp";
