@@ -39,6 +39,12 @@ namespace Tests
             return File.ReadAllText(local);
         }
 
+        // The device folder's state.json (stubs/adb): installed packages, running apps, port forwards, clock.
+        static JObject DeviceState()
+        {
+            return JObject.Parse(File.ReadAllText(Path.Combine(Device, "state.json")));
+        }
+
         [Fact]
         public void JsonHelper_GetValue_ReadsTheNamedProperty()
         {
@@ -104,9 +110,9 @@ namespace Tests
         {
             adb.InstallAPK(Apk("com.example.mirror"));
             Assert.DoesNotContain("Error", adb.StartApp("com.example.mirror", "com.example.mirror.Main"));
-            Assert.NotEqual("", adb.ADB("shell pidof com.example.mirror"));
+            Assert.Contains("com.example.mirror/com.example.mirror.Main", DeviceState()["running"].ToObject<string[]>());
             adb.StopApp("com.example.mirror");
-            Assert.Equal("", adb.ADB("shell pidof com.example.mirror"));
+            Assert.DoesNotContain("com.example.mirror/com.example.mirror.Main", DeviceState()["running"].ToObject<string[]>());
         }
 
         [Fact]
@@ -140,7 +146,7 @@ namespace Tests
         public void FowordPort_PcPortGoesToDevicePort()
         {
             adb.FowordPort(8600, 18600);
-            Assert.Contains("tcp:18600 tcp:8600", adb.ADB("forward --list"));
+            Assert.Contains(new[] { "tcp:18600", "tcp:8600" }, DeviceState()["forward"].ToObject<string[][]>());
         }
 
         [Fact]

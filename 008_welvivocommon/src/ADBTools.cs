@@ -332,6 +332,7 @@ namespace welvivo.common
         /// <returns>命令回显.</returns>
         public string FowordPort(int a, int b)
         {
+            // Argument order follows adb's "forward local remote".
             return ADB("forward tcp:" + b + " tcp:" + a);
         }
 
