@@ -51,6 +51,7 @@ namespace Tests
             Assert.Equal(n, DBHelper.GetDataSet2("select Htype from [Cosmetic] where Hid=" + t.Rows[0]["Hid"]).Rows[0][0]);
             Assert.Null(DBHelper.GetDataSet2("select * from [NoSuchTable]"));
         }
+
         [Fact]
         public void JewelryService_KeepsTheMakeUpPosition()
         {
@@ -59,20 +60,6 @@ namespace Tests
             Assert.True(JewelryService.AddHuazhuangXY(7, f));
             Assert.Equal(1, JewelryService.UpdHuazhuangXY(5, 6, 7, f));
             Assert.Equal(new[] { 5, 6 }, JewelryService.getHuazhuangXY(7, f));
-        }
-
-        [Fact]
-        public void EditionDiyAndBackgroundLists_FilterByTypeAndTime()
-        {
-            string n = Unique();
-            DBHelper.ExecuteCommand("insert into [Edition] (Ename,Eaddress,Ecreattime) values (@n,'HairProjectCS.exe','2031-07-09')", new SqlParameter("@n", n));
-            Assert.Contains(EditionService.GetSqlEditionAll("31-07").Rows.Cast<DataRow>(), r => (string)r["Ename"] == n);
-            Assert.Contains(EditionService.GetSqlEditionAll("").Rows.Cast<DataRow>(), r => (string)r["Ename"] == n);
-            DBHelper.ExecuteCommand("insert into [Diy] (DType,DName,DTime) values (@n,'d','2031-07-09 10:00')", new SqlParameter("@n", n));
-            Assert.Single(DIYService.GetAllDIY(n, "07-09").Rows);
-            Assert.Empty(DIYService.GetAllDIY(n, "07-10").Rows.Cast<DataRow>());
-            DBHelper.ExecuteCommand("insert into [background] (BType,BImage) values (@n,'b.png')", new SqlParameter("@n", n));
-            Assert.Equal("b.png", Assert.Single(BGService.GetAllBb(n).Rows.Cast<DataRow>())["BImage"]);
         }
     }
 }

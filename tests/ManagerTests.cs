@@ -259,8 +259,10 @@ namespace Tests
             DBHelper.ExecuteCommand("insert into [Diy] (DType,DName,DTime) values (@n,'d','2032-01-02')", new SqlParameter("@n", n));
             DBHelper.ExecuteCommand("insert into [background] (BType,BImage) values (@n,'b.png')", new SqlParameter("@n", n));
             Assert.Contains(EditionManager.getSqlEditionAll("2032-01").Rows.Cast<DataRow>(), r => (string)r["Ename"] == n);
+            Assert.Contains(EditionManager.getSqlEditionAll("").Rows.Cast<DataRow>(), r => (string)r["Ename"] == n);
             Assert.Single(DIYManager.GetAllDIY(n, "2032").Rows);
-            Assert.Equal("b.png", BGManager.GetAllBG(n).Rows[0]["BImage"]);
+            Assert.Empty(DIYManager.GetAllDIY(n, "2033").Rows.Cast<DataRow>());
+            Assert.Equal("b.png", Assert.Single(BGManager.GetAllBG(n).Rows.Cast<DataRow>())["BImage"]);
         }
     }
 }
