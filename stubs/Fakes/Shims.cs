@@ -109,7 +109,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             return context.ShimsOf(null, false).TryGetValue(key, out shim) ? shim : null;
         }
 
-        // Redirects TInterface on the shim's instance to target: recorded like any other shim.
+        // Redirects TInterface on the shim's instance to target.
         public static TShim Bind<TShimmed, TShim, TInterface>(TShim shim, TInterface target) where TShim : ShimBase<TShimmed>
         {
             Bind((IShim)shim, typeof(TInterface), target);
@@ -122,10 +122,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 if (i.IsAssignableFrom(shim.Instance.GetType())) Bind(shim, i, target);
         }
 
+        // Nothing reads a binding back (no method is detoured), so it is only checked: a target, inside a context.
         static void Bind(IShim shim, Type iface, object target)
         {
             if (target == null) throw new ArgumentNullException("target");
-            ShimsContext.Current.Bindings.Add(new object[] { shim.Instance, iface, target });
+            _ = ShimsContext.Current;
         }
     }
 

@@ -16,7 +16,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
         readonly Dictionary<object, Dictionary<string, Delegate>> shims = new Dictionary<object, Dictionary<string, Delegate>>(new SameObject());
         static readonly object NoInstance = new object();
         internal readonly Dictionary<Type, IShimBehavior> Behaviors = new Dictionary<Type, IShimBehavior>();
-        internal readonly List<object[]> Bindings = new List<object[]>();
 
         ShimsContext(ShimsContext outer) { this.outer = outer; }
 
@@ -59,7 +58,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
         {
             shims.Clear();
             Behaviors.Clear();
-            Bindings.Clear();
             if (current == this) current = outer;
         }
     }
