@@ -256,7 +256,7 @@ namespace CCWin.SkinControl.Fakes
                 FakesDelegates.Func<object, object, object, object, System.Type, object> call = value;
                 // Five parameters give a six-entry list: object for the return, then object four
                 // times, then Type.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(call)), typeof(PointFConverter), "R6cjZZnL2Itc3CUON5W", typeof(object), typeof(object), typeof(object), typeof(object), typeof(System.Type));
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(call)), typeof(PointFConverter), "R6cjZZnL2Itc3CUON5W", typeof(object), typeof(object), typeof(object), typeof(object), typeof(object), typeof(System.Type));
             }
         }
         
