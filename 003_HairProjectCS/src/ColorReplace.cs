@@ -86,6 +86,7 @@ namespace HairProjectCS
             R1 = 0;
             G1 = 0;
             B1 = 0;
+            mf.Fair[nCurrentLayer].Image = srcB;
             this.Close();  
         }
 
@@ -128,7 +129,8 @@ namespace HairProjectCS
             }
 
             // Recolours a clone, leaving srcB as loaded for the next slider move.
-            mf.Fair[nCurrentLayer].Image = (Image)hairProcess.ReplaceColor((Bitmap)srcB.Clone(), R1, G1, B1, 30);
+            if (srcB != null)
+                mf.Fair[nCurrentLayer].Image = (Image)hairProcess.ReplaceColor((Bitmap)srcB.Clone(), R1, G1, B1, 30);
 
         }
 
