@@ -84,7 +84,7 @@ namespace HairProjectCS
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // Closing does not put srcB back, so the layer keeps whatever preview was last shown.
+            this.mf.Fair[this.nCurrentLayer].Image = this.srcB;
             base.Close();
         }
 
@@ -106,6 +106,10 @@ namespace HairProjectCS
                 g = (byte)num4;
                 b = (byte)num5;
             }
+            if (this.srcB == null)
+            {
+                return;
+            }
             // ReplaceColor gets a clone here, so srcB stays unchanged for later previews and for
             // OK.
             this.mf.Fair[this.nCurrentLayer].Image = (Image)this.hairProcess.ReplaceColor((Bitmap)this.srcB.Clone(), (int)r, (int)g, (int)b, 30);
@@ -123,7 +127,7 @@ namespace HairProjectCS
             {
                 if (Keys.Escape == e.KeyCode)
                 {
-                    base.Close();
+                    this.btnClose_Click(sender, e);
                 }
                 else if (Keys.Return == e.KeyCode)
                 {
