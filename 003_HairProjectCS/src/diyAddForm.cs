@@ -172,10 +172,32 @@ namespace HairProjectCS
                     //备注
                     string sRemarks = txtRemarks.Text.Trim();
 
+                    //先写入图片，写入失败则不添加记录
+                    try
+                    {
+                        picShiWu.Image.Save(sSourcePath);
+                    }
+                    catch
+                    {
+                        MessageBox.Show("添加失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+
                     //执行添加
-                    int count = HairProject.DAL.DBHelper.ExecuteCommand("insert into [Diy] (Dtype,DName,[DPhoto],[DRemark]) values('" + SqlText(txtDType.Text) + "','" + SqlText(comboBox1.Text) + "','" + SqlText(picName) + "','" + SqlText(sRemarks) + "')");
-                    // The row is inserted before the picture is written, and a failed write is
-                    // ignored. The row can therefore name a file that was never saved.
+                    int count = 0;
+                    try
+                    {
+                        count = HairProject.DAL.DBHelper.ExecuteCommand("insert into [Diy] (Dtype,DName,[DPhoto],[DRemark]) values('" + SqlText(txtDType.Text) + "','" + SqlText(comboBox1.Text) + "','" + SqlText(picName) + "','" + SqlText(sRemarks) + "')");
+                    }
+                    finally
+                    {
+                        if (count <= 0)
+                        {
+                            File.Delete(sSourcePath);
+                        }
+                    }
+                    // The picture is written before the row is inserted, and is removed again
+                    // when the insert does not succeed.
                     if (count > 0)
                     {
                         //判断物理路径下文件是否存在
