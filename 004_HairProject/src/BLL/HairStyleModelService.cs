@@ -101,21 +101,21 @@ namespace HairProject.BLL
                 sp = new SqlParameter[2];
                 sp[0] = new SqlParameter("@HFeature", type);
                 sp[1] = new SqlParameter("@HSex", sex);
-                return DBHelper.GetDataSet(sql, sp);
+                return GetWithDate(sql, sp, otime);
 
             }
             else if (!sex.Equals(""))
             {
                 sql = sql + " and  HSex=@hsex ";
                 sp[0] = new SqlParameter("@hsex", sex);
-                return DBHelper.GetDataSet(sql, sp);
+                return GetWithDate(sql, sp, otime);
             }
             else if (!type.Equals(""))
             {
                 sql = sql + " and  HFeature=@HFeature ";
 
                 sp[0] = new SqlParameter("@HFeature", type);
-                return DBHelper.GetDataSet(sql, sp);
+                return GetWithDate(sql, sp, otime);
             }
 
             // This is reached only with no sex and no type. A partial date such as "-03-" matches
@@ -242,6 +242,16 @@ namespace HairProject.BLL
         {
             DataTable dt = DBHelper.GetDataSet(sql + "; select @@ROWCOUNT", sp);
             return dt != null && dt.Rows.Count > 0 ? Convert.ToInt32(dt.Rows[0][0]) : 0;
+        }
+
+        private static DataTable GetWithDate(string sql, SqlParameter[] sp, string otime)
+        {
+            if (string.IsNullOrEmpty(otime))
+            {
+                return DBHelper.GetDataSet(sql, sp);
+            }
+            sql = sql + " and  Createtime like '%' + @otime + '%' ";
+            return DBHelper.GetDataSet(sql, sp.Concat(new[] { new SqlParameter("@otime", otime) }).ToArray());
         }
 
 
