@@ -150,9 +150,8 @@ namespace HairProject.BLL
         public static List<SO.Jewelry> GetJewelryPic(string type)
         {
             List<SO.Jewelry> list = new List<SO.Jewelry>();
-            // Filters on a Jname column, while the other statements here name the item column
-            // jtname.
-            string sql = "select [Jid],[Jpicurl] from [Jewelry] where [Jname]=@Jname and [Status]=0 ";
+            // Filters on the jtname column, like the other statements here.
+            string sql = "select [Jid],[Jpicurl] from [Jewelry] where [jtname]=@Jname and [Status]=0 ";
             SqlParameter[] sp = { new SqlParameter("@Jname", type ?? "") };
             DataTable dt = DBHelper.GetDataSet(sql, sp);
             foreach (DataRow row in dt.Rows)
