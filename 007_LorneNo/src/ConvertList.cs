@@ -50,7 +50,8 @@ namespace LorneNo
         public static DataSet ConvertToDataSet<T>(IList<T> list)
         {
             DataSet result = new DataSet();
-            result.Tables.Add(ConvertToDataTable(list));
+            DataTable table = ConvertToDataTable(list);
+            if (table != null) result.Tables.Add(table);
             return result;
         }
 
@@ -59,8 +60,7 @@ namespace LorneNo
         /// </summary>
         public static DataTable ConvertToDataTable<T>(IList<T> list)
         {
-            // Null or empty input returns null, not an empty table, and this method then adds that
-            // null to the DataSet.
+            // Null or empty input returns null, not an empty table.
             if (list == null || list.Count <= 0)
             {
                 return null;
@@ -88,8 +88,8 @@ namespace LorneNo
                     if (dt.Columns[name] == null)
                     {
                         // Columns are created from the first non-null item. A Nullable<T> property
-                        // type is rejected by DataColumn.
-                        column = new DataColumn(name, pi.PropertyType);
+                        // type is mapped to its underlying type.
+                        column = new DataColumn(name, Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType);
                         dt.Columns.Add(column);
                     }
 
