@@ -49,6 +49,12 @@ namespace LorneNo
 					{
 						// 零
 						strOutPut += "零";
+
+						// 元、万、亿、兆位为零时仍保留单位
+						if ((dataLen - i) % 4 == 2 && strOutPut != "零" && strOutPut != "负零")
+						{
+							strOutPut += Unit[dataLen - i];
+						}
 					}
 					else
 					{
@@ -60,6 +66,9 @@ namespace LorneNo
 				{
                     strOutPut = strOutPut.Replace("零零", "零");
 				}
+
+				strOutPut = strOutPut.Replace("零元", "元").Replace("零万", "万").Replace("零亿", "亿").Replace("零兆", "兆");
+				strOutPut = strOutPut.Replace("兆亿", "兆").Replace("亿万", "亿").Replace("兆万", "兆");
 
 				// 从后处理
 				dataLen = strOutPut.Length;
