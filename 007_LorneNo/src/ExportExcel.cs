@@ -116,14 +116,15 @@ namespace LorneNo
                     if (ExportGrid.Columns[j].Visible)
                         objData[rowIndex, i++] = ExportGrid.Columns[j].HeaderText;
                 }
-                for (j = 1; j <= rownum; j++)
+                for (j = 0; j < ExportGrid.RowCount; j++)
                 {
+                    if (!ExportGrid.Rows[j].Visible) continue;
                     rowIndex++;
                     i = 0;
                     for (int k = 0; k < ExportGrid.ColumnCount; k++)
                     {
                         if (ExportGrid.Columns[k].Visible)
-                            objData[rowIndex, i++] = Convert.ToString(ExportGrid[k, rowIndex - 1].Value);
+                            objData[rowIndex, i++] = Convert.ToString(ExportGrid[k, j].Value);
                     }
                     // Keeps the UI responding while the rows are copied.
                     Application.DoEvents();
