@@ -147,8 +147,8 @@ namespace LorneNo
                 string path = sfd.FileName;
                 // Switches to master so the target database is not the current one. The full
                 // backup and then the log backup go to the same file. The log backup fails when
-                // the database uses the simple recovery model.
-                string Ssql = "use master backup database " + QuoteName(DBname) + " to disk='" + QuoteText(path) + "' backup log " + QuoteName(DBname) + " to disk='" + QuoteText(path) + "'";
+                // the database uses the simple recovery model, so it is skipped then.
+                string Ssql = "use master backup database " + QuoteName(DBname) + " to disk='" + QuoteText(path) + "' if databasepropertyex(N'" + QuoteText(DBname) + "','Recovery')<>'SIMPLE' backup log " + QuoteName(DBname) + " to disk='" + QuoteText(path) + "'";
                 try
                 {
                     Common.ExecuteNonQuery(Ssql);
@@ -205,16 +205,18 @@ namespace LorneNo
             // The name is bracket-quoted here, and this batch then deletes from every user table.
             string Ssql = "use " + QuoteName(DBname) + "   ";
             Ssql += " declare @tbname varchar(250) ";
+            Ssql += " exec sp_MSforeachtable 'alter table ? nocheck constraint all' ";
             Ssql += " declare #tb cursor for select name ";
             Ssql += " from sysobjects where objectproperty(id,'IsUserTable')=1 ";
             Ssql += " open #tb fetch next from #tb into @tbname ";
             Ssql += " while @@fetch_status=0  begin ";
-            // Deletion follows catalog order. A table referenced by a foreign key fails if its
-            // child rows have not yet been deleted; that error is caught below and the rest of the
+            // Deletion follows catalog order; foreign key constraints are disabled around the
+            // deletes and checked again afterward. An error is caught below and the rest of the
             // batch does not run.
             Ssql += " exec('delete from ['+@tbname+']') ";
             Ssql += " fetch next from #tb into @tbname ";
             Ssql += " end close #tb deallocate #tb ";
+            Ssql += " exec sp_MSforeachtable 'alter table ? with check check constraint all' ";
             try
             {
                 DialogResult result = MessageBox.Show("你确定要清空数据库里的所有数据么？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
