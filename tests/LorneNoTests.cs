@@ -73,6 +73,7 @@ namespace Tests
             Assert.Equal("壹仟贰佰叁拾肆元伍角", ConvertTo.MoneyToCNStr(1234.5f));
             Assert.Equal("壹佰元整", ConvertTo.MoneyToCNStr(100f));
             Assert.Equal("负伍元零陆分", ConvertTo.MoneyToCNStr(-5.06f));
+            Assert.Equal("壹拾万零伍佰元整", ConvertTo.MoneyToCNStr(100500f));
             Assert.Equal("贰零贰肆", ConvertTo.NumToCNStr(2024));
         }
 
@@ -104,6 +105,7 @@ namespace Tests
         {
             public string Name { get; set; }
             public int Count { get; set; }
+            public int? Rank { get; set; }
         }
 
         [Fact]
@@ -123,6 +125,8 @@ namespace Tests
             Assert.Equal(2, back.Rows.Count);
             Assert.Equal(DBNull.Value, back.Rows[1]["Name"]);
             Assert.Equal(2, back.Rows[1]["Count"]);
+            Assert.Equal(typeof(int), back.Columns["Rank"].DataType);
+            Assert.Empty(ConvertList<Row>.ConvertToDataSet(new List<Row>()).Tables);
         }
 
         [Fact]
@@ -243,6 +247,8 @@ namespace Tests
                 grid.Columns.Add("p", "Price");
                 grid.Columns[1].Visible = false;
                 grid.Rows.Add("wig", "x", "12.5");
+                grid.Rows.Add("gone", "z", "1");
+                grid.Rows[1].Visible = false;
                 grid.Rows.Add("comb", "y", "3");
                 // The code cuts the chosen path at its last backslash, as every Windows path has one.
                 string path = TempDir() + "/out\\report.xls";

@@ -208,6 +208,7 @@ namespace Tests
             Assert.Single(HairStyleModelManager.GetHairStyleModel("女", "F" + n).Rows);
             Assert.Single(HairStyleModelManager.GetHairStyleModel("", "F" + n).Rows);
             Assert.Single(HairStyleModelManager.GetSqlModelStoreAll("女", "F" + n, "").Rows);
+            Assert.Empty(HairStyleModelManager.GetSqlModelStoreAll("女", "", "1999-").Rows);
             Assert.Contains(HairStyleModelManager.GetSqlModelStoreAll("", "", today).Rows.Cast<DataRow>(), r => (string)r["Hname"] == n);
             Assert.Equal(1, HairStyleModelManager.UpdHairStyleModel("女", "F" + n, n, "r", "i.png", "u", hid));
             Assert.Equal("i.png", HairStyleModelManager.GetAllModel(hid).Single().Hphotos);
@@ -217,6 +218,7 @@ namespace Tests
 
             Assert.True(JewelryManager.AddJewelry(n, "T" + n, 0, "", "j.png", "金", "", "", "", ""));
             int jid = Convert.ToInt32(JewelryManager.GetJewelry("T" + n, "").Rows[0]["Jid"]);
+            Assert.Equal(jid, JewelryManager.GetJewelryPic(n).Single().Jid);
             Assert.Equal(0, JewelryManager.GetJewelry("T" + n, n + "x").Rows.Count);
             Assert.Single(JewelryManager.GetAllJewelry("T" + n, n, "").Rows);
             Assert.Single(JewelryManager.GetAllJewelry("", n, today).Rows);

@@ -182,7 +182,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ColorReplace_CmykTab_RecolourOnOk_AndEscapeCloses()
+        public void ColorReplace_CmykTab_RecolourOnOk_AndEscapeDropsThePreview()
         {
             var before = OpenHair();
             Modal(() => Menu("mnuColorReplace"), f =>
@@ -193,12 +193,16 @@ namespace Tests
             });
             var cyan = Centre();
             Assert.True(cyan.G > before.G + 100 && cyan.B > before.B + 100 && cyan.R < before.R, "cyan");
-            Modal(() => Menu("mnuColorReplace"), f => Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape)));
+            Modal(() => Menu("mnuColorReplace"), f =>
+            {
+                Slide(f, "trckBrRed", 255);
+                Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+            });
             Assert.Equal(cyan, Centre());
         }
 
         [Fact]
-        public void ColorReplaceTp_RgbTab_RecoloursOnOk_AndEscapeCloses()
+        public void ColorReplaceTp_RgbTab_RecoloursOnOk_AndEscapeDropsThePreview()
         {
             var before = OpenHair();
             Modal(() => Menu("mnuColorReplaceTp"), f =>
@@ -208,7 +212,11 @@ namespace Tests
             });
             var green = Centre();
             Assert.True(green.G > before.G + 100 && green.R < before.R, "green");
-            Modal(() => Menu("mnuColorReplaceTp"), f => Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape)));
+            Modal(() => Menu("mnuColorReplaceTp"), f =>
+            {
+                Slide(f, "trckBrRed", 255);
+                Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+            });
             Assert.Equal(green, Centre());
         }
 
