@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinMain (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubSkinMain.2.cs, StubSkinMain.cs).
+// (StubSkinMain.OverridesSToW.cs, StubSkinMain.cs).
 using CCWin;
 using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
