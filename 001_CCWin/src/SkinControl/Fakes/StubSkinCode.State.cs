@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinCode (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (CCWin.SkinControl.Fakes.StubSkinCode.cs, EltaLix.16.1.14.2.Fakes.3.cs, StubSkinCode.cs).
+// (CCWin.SkinControl.Fakes.StubSkinCode.cs, StubSkinCode.OverridesDToG.cs, StubSkinCode.cs).
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;
 using System.ComponentModel.Design;
