@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubFrmSize (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubFrmSize._2_.cs, StubFrmSize.cs).
+// (StubFrmSize.OverridesSToW.cs, StubFrmSize.cs).
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;
 using System.ComponentModel;
