@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubGifBox (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (CCWin.SkinControl.Fakes.GifBox.cs, StubGifBox.2.cs, StubGifBox.cs).
+// (CCWin.SkinControl.Fakes.GifBox.cs, StubGifBox.TextToWndProc.cs, StubGifBox.cs).
 using CCWin.SkinControl;
 using CCWin;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;

@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubPanelBase (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubPanelBase.2.cs, StubPanelBase.cs).
+// (StubPanelBase.SetClientSizeCoreToWndProc.cs, StubPanelBase.cs).
 using CCWin.SkinControl;
 using System.Drawing;
 using System.Windows.Forms;

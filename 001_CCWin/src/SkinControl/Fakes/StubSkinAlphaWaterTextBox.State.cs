@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinAlphaWaterTextBox (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (CSkin_12.6.26.1.Stubs.cs, StubSkinAlphaWaterTextBox.cs).
+// (StubSkinAlphaWaterTextBox.ResetCursorToShowKeyboardCues.cs, StubSkinAlphaWaterTextBox.cs).
 using CCWin.SkinControl;
 using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;

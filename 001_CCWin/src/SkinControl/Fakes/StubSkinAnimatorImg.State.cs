@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinAnimatorImg (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubSkinAnimatorImg.2.cs, StubSkinAnimatorImg.cs).
+// (StubSkinAnimatorImg.ScrollToControlToWndProc.cs, StubSkinAnimatorImg.cs).
 using CCWin.SkinControl;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;

@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinColorSelectPanel (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubSkinColorSelectPanel.2.cs, StubSkinColorSelectPanel.cs).
+// (StubSkinColorSelectPanel.ShowFocusCuesToWndProc.cs, StubSkinColorSelectPanel.cs).
 using Microsoft.QualityTools.Testing.Fakes;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinControlBase (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (CSkin.16.1.14.2.Fakes.10.cs, StubSkinControlBase.cs).
+// (StubSkinControlBase.TextToWndProc.cs, StubSkinControlBase.cs).
 using CCWin.SkinControl;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;

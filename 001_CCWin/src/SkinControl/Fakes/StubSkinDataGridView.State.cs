@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinDataGridView (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubSkinDataGridView.2.cs, StubSkinDataGridView.3.cs, StubSkinDataGridView.4.cs, StubSkinDataGridView.cs).
+// (StubSkinDataGridView.OnColumnHeaderToOnCursorChanged.cs, StubSkinDataGridView.OnImeModeToOnNotifyMessage.cs, StubSkinDataGridView.OnPaddingToOnRowDirtyState.cs, StubSkinDataGridView.cs).
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;
 using System.Drawing.Printing;

@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinHScrollBar (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (CSkin.16.1.14.2.Fakes.12.cs, StubSkinHScrollBar.cs).
+// (StubSkinHScrollBar.DefaultCursorToGetPreferredSize.cs, StubSkinHScrollBar.cs).
 using CCWin.SkinControl;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;

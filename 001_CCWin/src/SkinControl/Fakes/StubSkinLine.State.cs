@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinLine (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (CSkin.Fakes.designer.cs, SkinLine.Fakes_IKe3VQ0z.cs, StubSkinLine.cs).
+// (StubSkinLine.DefaultImeModeToGetScaledBounds.cs, SkinLine.Fakes_IKe3VQ0z.cs, StubSkinLine.cs).
 using CCWin.SkinControl;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;

@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinMonthCalendar (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubSkinMonthCalendar.2.cs, StubSkinMonthCalendar.cs).
+// (StubSkinMonthCalendar.RightToLeftToWndProc.cs, StubSkinMonthCalendar.cs).
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;
 using System.ComponentModel;

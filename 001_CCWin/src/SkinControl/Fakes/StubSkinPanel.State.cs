@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinPanel (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubSkinPanel.2.cs, StubSkinPanel.cs).
+// (StubSkinPanel.SetBoundsCoreToWndProc.cs, StubSkinPanel.cs).
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;
 using System.ComponentModel;

@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinScrollBarBase (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubSkinScrollBarBase.2.cs, StubSkinScrollBarBase.cs).
+// (StubSkinScrollBarBase.ShowKeyboardCuesToWndProc.cs, StubSkinScrollBarBase.cs).
 using CCWin.SkinControl;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;

@@ -1,6 +1,6 @@
 // Fills a gap in the fakes: the state of StubSkinWaterTextBox (constructor, CallBase, behaviour, observer and the
 // delegate fields its members read) is in none of the fakes' files. Written from what its members use
-// (StubSkinWaterTextBox.2.cs, StubSkinWaterTextBox.cs).
+// (StubSkinWaterTextBox.SetVisibleCoreToWndProc.cs, StubSkinWaterTextBox.cs).
 using CCWin.SkinControl;
 using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
