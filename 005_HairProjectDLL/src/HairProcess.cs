@@ -102,16 +102,16 @@ namespace HairProjectDLL
         }
 
         /// <summary>
-        /// Clears pixels to fully transparent black around the mouse point. When flag is true it
+        /// Clears pixels to fully transparent black around the mouse point. When round is true it
         /// uses a round brush of radius width. Otherwise it uses a square of side width. Any
         /// exception is swallowed, and the same bitmap is returned.
         /// </summary>
-        public Bitmap EraseColors(Bitmap BErs, int ALimit, int MouseLX, int MouseLY, int width, bool flag)
+        public Bitmap EraseColors(Bitmap BErs, int ALimit, int MouseLX, int MouseLY, int width, bool round)
         {
             try
             {
                 int k;
-                if (flag == true)
+                if (round == true)
                 {
                     if (BErs.RawFormat.Equals(ImageFormat.Png))
                     {
@@ -201,7 +201,7 @@ namespace HairProjectDLL
         {
             int r;
             Color c;
-            int hard2 = 255;
+            int hard = 255;
             try
             {
                 for (int i = MouseLX - radius; i <= MouseLX + radius; i++)
@@ -218,7 +218,7 @@ namespace HairProjectDLL
                                 byte r1 = (byte)red;
                                 byte g1 = (byte)green;
                                 byte b1 = (byte)blue;
-                                BErs.SetPixel(i, j, Color.FromArgb(hard2, r1, g1, b1));
+                                BErs.SetPixel(i, j, Color.FromArgb(hard, r1, g1, b1));
 
                             }
                         }
@@ -316,7 +316,7 @@ namespace HairProjectDLL
         /// </summary>
         public Bitmap SelDye(Bitmap bm, int MouseLX, int MouseLY, int radius, byte red, byte green, byte blue)
         {
-            int index2, i, m;
+            int ring, i, m;
             int hard = 255;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
@@ -341,7 +341,7 @@ namespace HairProjectDLL
                 // Starts at the outermost ring and works inwards.
                 rank = radius;
                 //从外向里染颜色
-                for (index2 = 0; index2 <= radius; index2++)
+                for (ring = 0; ring <= radius; ring++)
                 {
                     for (m = 0; m < n; m++)
                     {
@@ -398,7 +398,7 @@ namespace HairProjectDLL
         /// </summary>
         public Bitmap SelDye(Bitmap bm, int MouseLX, int MouseLY, int radius, byte red, byte green, byte blue, byte hard, byte degree)
         {
-            int index2, i, m;
+            int ring, i, m;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
             int n = (int)(6.2831852 * radius);
@@ -409,7 +409,7 @@ namespace HairProjectDLL
             {
                 rank = radius;
                 //从外向里染颜色
-                for (index2 = 0; index2 <= radius; index2++)
+                for (ring = 0; ring <= radius; ring++)
                 {
                     for (m = 0; m < n; m++)
                     {
@@ -451,7 +451,7 @@ namespace HairProjectDLL
                 degree = 1;
             if (degree > 50)
                 degree = 50;
-            int index2, i, m;
+            int ring, i, m;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
             int w = 2 * radius;
@@ -472,7 +472,7 @@ namespace HairProjectDLL
 
             rank = radius; //rank是半径
 
-            for (index2 = 0; index2 <= radius; index2++)
+            for (ring = 0; ring <= radius; ring++)
             {
                 for (m = 0; m < n; m++)
                 {
@@ -616,9 +616,9 @@ namespace HairProjectDLL
 
             // The mask is indexed as [row, column], matching the indexing NewBitmap uses.
             // Positions outside the photo stay 0 and are therefore painted.
-            int[,] test = new int[2 * radius + 1, 2 * radius + 1];
+            int[,] mask = new int[2 * radius + 1, 2 * radius + 1];
             Bitmap image = new Bitmap(imgPhoto);
-            Array.Clear(test, 0, test.Length);
+            Array.Clear(mask, 0, mask.Length);
             int i, j;
             int n = 0, m = 0;
             for (i = xPos - radius, n = 0; i <= xPos + radius; i++, n++)
@@ -631,9 +631,9 @@ namespace HairProjectDLL
                         // Pixels whose alpha is at most ALimit are marked 1, and the highlight
                         // leaves them out.
                         if (color.A <= ALimit)
-                            test[m, n] = 1;
+                            mask[m, n] = 1;
                         else
-                            test[m, n] = 0;
+                            mask[m, n] = 0;
                     }
                 }
             }
@@ -651,7 +651,7 @@ namespace HairProjectDLL
                  GraphicsUnit.Pixel);
             // The overlay is 2·radius + 1 pixels square. The point (xPos − radius, yPos − radius)
             // places its centre on (xPos, yPos).
-            Image WatermarkImg = NewBitmap(test, radius, degree, red, green, blue);
+            Image WatermarkImg = NewBitmap(mask, radius, degree, red, green, blue);
             //获取位图的宽高
             int WMWidth = WatermarkImg.Width;
             int WMHeight = WatermarkImg.Height;
@@ -721,12 +721,12 @@ namespace HairProjectDLL
             // This is the alpha drop per pixel of distance. With d 200 and r 10, mid is 20, so
             // distance 3 gives alpha 140 and distance 10 gives 0. An r of 0 throws here.
             byte mid = (byte)(d / r);
-            byte num8;
+            byte alpha;
             Bitmap bitmap = new Bitmap(width, height);
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             byte* pixPtr = (byte*)(data.Scan0);
             // Bytes of row padding after each row of 4-byte pixels.
-            int maxlen = data.Stride - width * 4;
+            int nOff = data.Stride - width * 4;
             for (y = 0; y < height; ++y)
             {
                 for (x = 0; x < width; ++x)
@@ -737,12 +737,12 @@ namespace HairProjectDLL
                         *(pixPtr) = blue;
                         *(pixPtr + 1) = green;
                         *(pixPtr + 2) = red;
-                        num8 = (byte)(d - mid * z);
-                        if (num8 < 0)
+                        alpha = (byte)(d - mid * z);
+                        if (alpha < 0)
                         {
-                            num8 = 0;
+                            alpha = 0;
                         }
-                        *(pixPtr + 3) = num8;
+                        *(pixPtr + 3) = alpha;
                     }
                     else
                     {
@@ -753,7 +753,7 @@ namespace HairProjectDLL
                     }
                     pixPtr += 4;
                 }
-                pixPtr += maxlen;
+                pixPtr += nOff;
             }
             bitmap.UnlockBits(data);
             return bitmap;
@@ -771,11 +771,11 @@ namespace HairProjectDLL
             // fade, lowering alpha by one per pixel of distance.
             if (mid <= 0)
                 mid = 1;
-            byte num8;
+            byte alpha;
             Bitmap bitmap = new Bitmap(width, height);
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             byte* pixPtr = (byte*)(data.Scan0);
-            int maxlen = data.Stride - width * 4;
+            int nOff = data.Stride - width * 4;
             for (y = 0; y < height; ++y)
             {
                 for (x = 0; x < width; ++x)
@@ -786,12 +786,12 @@ namespace HairProjectDLL
                         *(pixPtr) = blue;
                         *(pixPtr + 1) = green;
                         *(pixPtr + 2) = red;
-                        num8 = (byte)Math.Max(0, d - mid * z);
-                        if (num8 < 0)
+                        alpha = (byte)Math.Max(0, d - mid * z);
+                        if (alpha < 0)
                         {
-                            num8 = 0;
+                            alpha = 0;
                         }
-                        *(pixPtr + 3) = num8;
+                        *(pixPtr + 3) = alpha;
                     }
                     else
                     {
@@ -802,7 +802,7 @@ namespace HairProjectDLL
                     }
                     pixPtr += 4;
                 }
-                pixPtr += maxlen;
+                pixPtr += nOff;
             }
             bitmap.UnlockBits(data);
             return bitmap;
