@@ -200,7 +200,6 @@ namespace HairProjectDLL
         public Bitmap HairPencil(Bitmap BErs, int MouseLX, int MouseLY, int radius, int red, int green, int blue)
         {
             int r;
-            Color c;
             int hard = 255;
             try
             {
@@ -213,12 +212,7 @@ namespace HairProjectDLL
                             r = (int)Math.Sqrt(Math.Pow(MouseLX - i, 2) + Math.Pow(MouseLY - j, 2));
                             if (r <= radius)
                             {
-                                c = BErs.GetPixel(i, j);
-
-                                byte r1 = (byte)red;
-                                byte g1 = (byte)green;
-                                byte b1 = (byte)blue;
-                                BErs.SetPixel(i, j, Color.FromArgb(hard, r1, g1, b1));
+                                BErs.SetPixel(i, j, Color.FromArgb(hard, (byte)red, (byte)green, (byte)blue));
 
                             }
                         }
@@ -321,9 +315,7 @@ namespace HairProjectDLL
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
             int n = (int)(6.2831852 * radius);
-            Point[,] circle = new Point[radius + 1, n];
-            Array.Clear(circle, 0, circle.Length);            //先全部初始化为0,为了避免重复染色，然后把值赋值
-            circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
+            Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
             try
             {
                 byte r_new, g_new, b_new;
@@ -331,10 +323,9 @@ namespace HairProjectDLL
                 int countR = 0;
                 int countG = 0;
                 int countB = 0;
-                Step step = new Step();
                 // The step is taken from the requested colour. The colour variables are then
                 // reused as running offsets, starting from 0.
-                step = this.GetStep(red, green, blue, radius);
+                Step step = this.GetStep(red, green, blue, radius);
                 red = 0;
                 green = 0;
                 blue = 0;
@@ -402,9 +393,7 @@ namespace HairProjectDLL
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
             int n = (int)(6.2831852 * radius);
-            Point[,] circle = new Point[radius + 1, n];
-            Array.Clear(circle, 0, circle.Length);            //先全部初始化为0,为了避免重复染色，然后把值赋值
-            circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
+            Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
             try
             {
                 rank = radius;
@@ -458,9 +447,7 @@ namespace HairProjectDLL
             int h = 2 * radius;
             byte o = (byte)(255 / degree);
             int n = (int)(6.2831852 * radius);
-            Point[,] circle = new Point[radius + 1, n];
-            Array.Clear(circle, 0, circle.Length);            //先全部初始化为0,为了避免重复染色，然后把值赋值
-            circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
+            Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
 
 
             Bitmap bitmap = new Bitmap(w, h);
@@ -521,12 +508,9 @@ namespace HairProjectDLL
                             if (r <= radius)
                             {
                                 c = BErs.GetPixel(i, j);
-                                byte R = c.R;
-                                red += R;
-                                byte G = c.G;
-                                green += G;
-                                byte B = c.B;
-                                blue += B;
+                                red += c.R;
+                                green += c.G;
+                                blue += c.B;
                                 k++;
                             }
                         }
@@ -549,14 +533,11 @@ namespace HairProjectDLL
                             {
                                 c = BErs.GetPixel(i, j);
                                 byte A = c.A;
-                                byte R = (byte)red;
-                                byte G = (byte)green;
-                                byte B = (byte)blue;
                                 // Fully transparent pixels stay transparent. Every other pixel
                                 // becomes opaque.
                                 if (A > 0)
                                     A = (byte)hard;
-                                BErs.SetPixel(i, j, Color.FromArgb(A, R, G, B));
+                                BErs.SetPixel(i, j, Color.FromArgb(A, (byte)red, (byte)green, (byte)blue));
 
 
                             }
@@ -667,8 +648,7 @@ namespace HairProjectDLL
                      WMWidth,          //相对于水印图片的要绘制的矩形区域宽度
                      WMHeight,         //相对于水印图片的要绘制的矩形区域高度
                      GraphicsUnit.Pixel);
-            imgPhoto = image_n;
-            return imgPhoto;
+            return image_n;
         }
 
         /// <summary>
@@ -705,8 +685,7 @@ namespace HairProjectDLL
                     imgWatermark.Width,          //相对于水印图片的要绘制的矩形区域宽度
                      imgWatermark.Height,         //相对于水印图片的要绘制的矩形区域高度
                      GraphicsUnit.Pixel);
-            imgPhoto = image_n;
-            return imgPhoto;
+            return image_n;
         }
 
         /// <summary>
