@@ -346,17 +346,17 @@ namespace HairProjectDLL
                         temp = bm.GetPixel(i, j);
                         r_new = temp.R;
                         if (r_new + red > 255)
-                            r_new = (byte)(255);
+                            r_new = 255;
                         else
                             r_new += red;
                         g_new = temp.G;
                         if (g_new + green > 255)
-                            g_new = (byte)(255);
+                            g_new = 255;
                         else
                             g_new += green;
                         b_new = temp.B;
                         if (b_new + blue > 255)
-                            b_new = (byte)(255);
+                            b_new = 255;
                         else
                             b_new += blue;
                         bm.SetPixel(i, j, Color.FromArgb(hard, r_new, g_new, b_new));
@@ -725,10 +725,10 @@ namespace HairProjectDLL
                     }
                     else
                     {
-                        *(pixPtr) = (byte)0;
-                        *(pixPtr + 1) = (byte)0;
-                        *(pixPtr + 2) = (byte)0;
-                        *(pixPtr + 3) = (byte)0;
+                        *(pixPtr) = 0;
+                        *(pixPtr + 1) = 0;
+                        *(pixPtr + 2) = 0;
+                        *(pixPtr + 3) = 0;
                     }
                     pixPtr += 4;
                 }
@@ -774,10 +774,10 @@ namespace HairProjectDLL
                     }
                     else
                     {
-                        *(pixPtr) = (byte)0;
-                        *(pixPtr + 1) = (byte)0;
-                        *(pixPtr + 2) = (byte)0;
-                        *(pixPtr + 3) = (byte)0;
+                        *(pixPtr) = 0;
+                        *(pixPtr + 1) = 0;
+                        *(pixPtr + 2) = 0;
+                        *(pixPtr + 3) = 0;
                     }
                     pixPtr += 4;
                 }
