@@ -705,7 +705,7 @@ namespace HairProjectDLL
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             byte* pixPtr = (byte*)(data.Scan0);
             // Bytes of row padding after each row of 4-byte pixels.
-            int nOff = data.Stride - width * 4;
+            int nOff = data.Stride - width * Context.BPP;
             for (y = 0; y < height; ++y)
             {
                 for (x = 0; x < width; ++x)
@@ -730,7 +730,7 @@ namespace HairProjectDLL
                         *(pixPtr + 2) = 0;
                         *(pixPtr + 3) = 0;
                     }
-                    pixPtr += 4;
+                    pixPtr += Context.BPP;
                 }
                 pixPtr += nOff;
             }
@@ -754,7 +754,7 @@ namespace HairProjectDLL
             Bitmap bitmap = new Bitmap(width, height);
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             byte* pixPtr = (byte*)(data.Scan0);
-            int nOff = data.Stride - width * 4;
+            int nOff = data.Stride - width * Context.BPP;
             for (y = 0; y < height; ++y)
             {
                 for (x = 0; x < width; ++x)
@@ -779,7 +779,7 @@ namespace HairProjectDLL
                         *(pixPtr + 2) = 0;
                         *(pixPtr + 3) = 0;
                     }
-                    pixPtr += 4;
+                    pixPtr += Context.BPP;
                 }
                 pixPtr += nOff;
             }
