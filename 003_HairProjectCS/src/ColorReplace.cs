@@ -76,7 +76,7 @@ namespace HairProjectCS
                 G1 = (byte)G;
                 B1 = (byte)B;
             }
-            mf.Fair[nCurrentLayer].Image = (Image)hairProcess.ReplaceColor(srcB, R1, G1, B1, 30);
+            mf.Fair[nCurrentLayer].Image = hairProcess.ReplaceColor(srcB, R1, G1, B1, 30);
 
             this.Close();
         }
@@ -130,7 +130,7 @@ namespace HairProjectCS
 
             // Recolours a clone, leaving srcB as loaded for the next slider move.
             if (srcB != null)
-                mf.Fair[nCurrentLayer].Image = (Image)hairProcess.ReplaceColor((Bitmap)srcB.Clone(), R1, G1, B1, 30);
+                mf.Fair[nCurrentLayer].Image = hairProcess.ReplaceColor((Bitmap)srcB.Clone(), R1, G1, B1, 30);
 
         }
 

@@ -78,7 +78,7 @@ namespace HairProjectCS
             }
             // This uses the same 30 as the preview, so the applied result matches the last preview
             // shown.
-            this.mf.Fair[this.nCurrentLayer].Image = (Image)this.hairProcess.ReplaceColor(this.srcB, (int)this.R1, (int)this.G1, (int)this.B1, 30);
+            this.mf.Fair[this.nCurrentLayer].Image = this.hairProcess.ReplaceColor(this.srcB, this.R1, this.G1, this.B1, 30);
             base.Close();
         }
 
@@ -112,7 +112,7 @@ namespace HairProjectCS
             }
             // ReplaceColor gets a clone here, so srcB stays unchanged for later previews and for
             // OK.
-            this.mf.Fair[this.nCurrentLayer].Image = (Image)this.hairProcess.ReplaceColor((Bitmap)this.srcB.Clone(), (int)r, (int)g, (int)b, 30);
+            this.mf.Fair[this.nCurrentLayer].Image = this.hairProcess.ReplaceColor((Bitmap)this.srcB.Clone(), r, g, b, 30);
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
