@@ -37,8 +37,6 @@ namespace HairProjectCS
         private void btnOk_Click(object sender, EventArgs e)
         {
             
-            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(mf.Fair[nCurrentLayer].Image);
-
             int R, G, B;
             if (tbCntrlColorReplace.SelectedIndex == 0)
             {

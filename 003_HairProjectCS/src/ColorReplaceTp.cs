@@ -57,8 +57,6 @@ namespace HairProjectCS
         private void btnOk_Click(object sender, EventArgs e)
         {
 
-
-            Bitmap x = new Bitmap(this.mf.Fair[this.nCurrentLayer].Image);
             // Only the RGB tab reads the sliders. Otherwise R1, G1 and B1 keep their current
             // values, which are 0 on a new dialog.
             if (this.tbCntrlColorReplace.SelectedIndex == 0)
