@@ -67,12 +67,12 @@ namespace HairProjectCS
 
                 // The boxes are refilled from the sliders first, so typed text never reaches
                 // Parse. The sliders' 0–255 range keeps the byte casts lossless.
-                int num3 = int.Parse(this.txtRed.Text);
-                int num4 = int.Parse(this.txtGreen.Text);
-                int num5 = int.Parse(this.txtBlue.Text);
-                this.R1 = (byte)num3;
-                this.G1 = (byte)num4;
-                this.B1 = (byte)num5;
+                int red = int.Parse(this.txtRed.Text);
+                int green = int.Parse(this.txtGreen.Text);
+                int blue = int.Parse(this.txtBlue.Text);
+                this.R1 = (byte)red;
+                this.G1 = (byte)green;
+                this.B1 = (byte)blue;
             }
             // This uses the same 30 as the preview, so the applied result matches the last preview
             // shown.
@@ -97,12 +97,12 @@ namespace HairProjectCS
                 this.txtBlue.Text = this.trckBrBlue.Value.ToString();
                 this.txtGreen.Text = this.trckBrGreen.Value.ToString();
 
-                int num3 = int.Parse(this.txtRed.Text);
-                int num4 = int.Parse(this.txtGreen.Text);
-                int num5 = int.Parse(this.txtBlue.Text);
-                r = (byte)num3;
-                g = (byte)num4;
-                b = (byte)num5;
+                int red = int.Parse(this.txtRed.Text);
+                int green = int.Parse(this.txtGreen.Text);
+                int blue = int.Parse(this.txtBlue.Text);
+                r = (byte)red;
+                g = (byte)green;
+                b = (byte)blue;
             }
             if (this.srcB == null)
             {
