@@ -38,7 +38,7 @@ namespace HairProjectCS
 
         private void AddWorkTypeForm_Load(object sender, EventArgs e)
         {
-            this.ShowGoods(BasicManager.GetBasic("BworkType"));
+            this.ShowWorkTypes(BasicManager.GetBasic("BworkType"));
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace HairProjectCS
                 }
                 // The list is reloaded after both success and failure so it shows the stored
                 // state.
-                this.ShowGoods(BasicManager.GetBasic("BworkType"));
+                this.ShowWorkTypes(BasicManager.GetBasic("BworkType"));
             }
         }
 
@@ -88,14 +88,14 @@ namespace HairProjectCS
             else
             {
                 selectedIndex = this.lvWorkType.SelectedItems[0].Index;
-                string str = this.lvWorkType.SelectedItems[0].SubItems[2].Text;
-                // SubItems[2] is always filled by ShowGoods, so in practice the failure message
+                string id = this.lvWorkType.SelectedItems[0].SubItems[2].Text;
+                // SubItems[2] is always filled by ShowWorkTypes, so in practice the failure message
                 // here does not appear for rows this form created.
-                if (str != null)
+                if (id != null)
                 {
                     if (MessageBox.Show("选中的内容将会被删除!", "操作提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) != DialogResult.Cancel)
                     {
-                        BasicManager.DelBasic(str);
+                        BasicManager.DelBasic(id);
                         // The row is removed locally by index instead of reloading the list, so
                         // the list view must stay in the same order as when it was selected.
                         this.lvWorkType.Items.RemoveAt(selectedIndex);
@@ -121,11 +121,11 @@ namespace HairProjectCS
             }
             else
             {
-                string str = this.lvWorkType.SelectedItems[0].SubItems[2].Text;
+                string id = this.lvWorkType.SelectedItems[0].SubItems[2].Text;
                 Basic info = new Basic();
                 // Convert.ToInt32 throws if the hidden Id column is not a whole number; it is
-                // always written from basic.Id by ShowGoods.
-                info.Id = Convert.ToInt32(str);
+                // always written from basic.Id by ShowWorkTypes.
+                info.Id = Convert.ToInt32(id);
                 info.BAge = "";
                 info.BCure = "";
                 info.BFace = "";
@@ -147,7 +147,7 @@ namespace HairProjectCS
                 {
                     MessageBox.Show("此工种类型已存在！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.ShowGoods(BasicManager.GetBasic("BworkType"));
+                this.ShowWorkTypes(BasicManager.GetBasic("BworkType"));
                 // The edit box is cleared after the reload because reloading drops the selection.
                 this.txtWorkType.Text = "";
             }
@@ -161,10 +161,10 @@ namespace HairProjectCS
             }
         }
 
-        private void ShowGoods(System.Collections.Generic.List<Basic> goods)
+        private void ShowWorkTypes(System.Collections.Generic.List<Basic> workTypes)
         {
             this.lvWorkType.Items.Clear();
-            foreach (Basic basic in goods)
+            foreach (Basic basic in workTypes)
             {
                 ListViewItem item = new ListViewItem(basic.Bid.ToString());
                 // Column order is the contract for the handlers: subitem 1 holds BWorkType, read
@@ -186,7 +186,7 @@ namespace HairProjectCS
 
         private void InitializeComponent()
         {
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(AddWorkTypeForm));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(AddWorkTypeForm));
             this.label1 = new Label();
             this.btnAdd = new Button();
             this.txtAworkType = new TextBox();
@@ -307,7 +307,7 @@ namespace HairProjectCS
             base.Controls.Add(this.groupBox1);
             base.Controls.Add(this.groupBox3);
             base.FormBorderStyle = FormBorderStyle.FixedDialog;
-            base.Icon = (Icon) manager.GetObject("$this.Icon");
+            base.Icon = (Icon) resources.GetObject("$this.Icon");
             base.MaximizeBox = false;
             base.Name = "AddWorkTypeForm";
             base.StartPosition = FormStartPosition.CenterParent;
