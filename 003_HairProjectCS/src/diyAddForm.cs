@@ -55,7 +55,6 @@ namespace HairProjectCS
                     // e.g. "bow" + "red.png" gives bowred.png. An existing file with that name
                     // blocks the pick.
                     System.IO.FileInfo fi = new FileInfo(ofdImage.FileName);
-                    string sfullpath = fi.FullName;
 
                     //源图片路径
                     string sSourcePath = System.Windows.Forms.Application.StartupPath + "\\images\\diy\\" + txtDType.Text + fi.Name;
