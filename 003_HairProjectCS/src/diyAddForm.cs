@@ -33,7 +33,7 @@ namespace HairProjectCS
         private TextBox txtDType;
 
         //待上传图片的路径
-        private string sSourcePath1 = "";
+        private string sSourcePath = "";
 
         //定义图片名称
         private string picName = "";
@@ -56,11 +56,11 @@ namespace HairProjectCS
                     // blocks the pick.
                     System.IO.FileInfo fi = new FileInfo(ofdImage.FileName);
 
-                    //源图片路径
-                    string sSourcePath = System.Windows.Forms.Application.StartupPath + "\\images\\diy\\" + txtDType.Text + fi.Name;
+                    //目标图片路径
+                    string sTargetPath = System.Windows.Forms.Application.StartupPath + "\\images\\diy\\" + txtDType.Text + fi.Name;
                     //如果路径存在不能上传
 
-                    if (File.Exists(sSourcePath))
+                    if (File.Exists(sTargetPath))
                     {
                         MessageBox.Show("文件已经存在，请重命名图片名称！", "提示");
                         return;
@@ -74,7 +74,7 @@ namespace HairProjectCS
                     //获取图片高
                     int height = bmp.Height;
                     // The limits are 500 wide by 700 high. A 600x400 picture prompts because of
-                    // its width. Cancelling the prompt loads nothing and leaves sSourcePath1 as it
+                    // its width. Cancelling the prompt loads nothing and leaves sSourcePath as it
                     // was.
                     if (width > 500 || height > 700)
                     {
@@ -99,7 +99,7 @@ namespace HairProjectCS
                                 picShiWu.Image = Image.FromFile(imgf.currutPath);
                                 // From here the saved file name comes from the cropped path, not
                                 // the name originally picked.
-                                sSourcePath1 = imgf.currutPath;
+                                sSourcePath = imgf.currutPath;
                                 // The size boxes allow at most 5000, so larger values throw and
                                 // end up in the catch below.
                                 numericUpDown1.Value = picShiWu.Image.Width;
@@ -114,7 +114,7 @@ namespace HairProjectCS
                     else
                     {
                         picShiWu.Image = Image.FromFile(ofdImage.FileName);
-                        sSourcePath1 = ofdImage.FileName;
+                        sSourcePath = ofdImage.FileName;
                         numericUpDown1.Value = width;
                         numericUpDown2.Value = height;
                     }
@@ -144,17 +144,17 @@ namespace HairProjectCS
                 else
                 {
                     //图片物理路径
-                    string sSourcePath = "";
+                    string sTargetPath = "";
 
-                    // An empty sSourcePath1 means nothing was picked, and File.Exists returns
+                    // An empty sSourcePath means nothing was picked, and File.Exists returns
                     // false for it.
-                    if (File.Exists(sSourcePath1))
+                    if (File.Exists(sSourcePath))
                     {
-                        System.IO.FileInfo fi = new FileInfo(sSourcePath1);
-                        sSourcePath = System.Windows.Forms.Application.StartupPath + "\\images\\diy\\" + txtDType.Text + fi.Name;
+                        System.IO.FileInfo fi = new FileInfo(sSourcePath);
+                        sTargetPath = System.Windows.Forms.Application.StartupPath + "\\images\\diy\\" + txtDType.Text + fi.Name;
                         // This repeats the pick-time check, because the name box or the folder may
                         // have changed since the pick.
-                        if (File.Exists(sSourcePath))
+                        if (File.Exists(sTargetPath))
                         {
                             MessageBox.Show("图片已经存在，请修改文件名。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
@@ -174,7 +174,7 @@ namespace HairProjectCS
                     //先写入图片，写入失败则不添加记录
                     try
                     {
-                        picShiWu.Image.Save(sSourcePath);
+                        picShiWu.Image.Save(sTargetPath);
                     }
                     catch
                     {
@@ -192,7 +192,7 @@ namespace HairProjectCS
                     {
                         if (count <= 0)
                         {
-                            File.Delete(sSourcePath);
+                            File.Delete(sTargetPath);
                         }
                     }
                     // The picture is written before the row is inserted, and is removed again
@@ -202,11 +202,11 @@ namespace HairProjectCS
                         //判断物理路径下文件是否存在
                         try
                         {
-                            if (!File.Exists(sSourcePath))
+                            if (!File.Exists(sTargetPath))
                             {
                                 // This writes the displayed image, which is the cropped one when
                                 // cropping was used.
-                                picShiWu.Image.Save(sSourcePath);
+                                picShiWu.Image.Save(sTargetPath);
                             }
                         }
                         catch
