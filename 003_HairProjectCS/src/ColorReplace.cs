@@ -37,8 +37,6 @@ namespace HairProjectCS
         private void btnOk_Click(object sender, EventArgs e)
         {
             
-            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(mf.Fair[nCurrentLayer].Image);
-
             int R, G, B;
             if (tbCntrlColorReplace.SelectedIndex == 0)
             {
@@ -76,7 +74,7 @@ namespace HairProjectCS
                 G1 = (byte)G;
                 B1 = (byte)B;
             }
-            mf.Fair[nCurrentLayer].Image = (Image)hairProcess.ReplaceColor(srcB, R1, G1, B1, 30);
+            mf.Fair[nCurrentLayer].Image = hairProcess.ReplaceColor(srcB, R1, G1, B1, 30);
 
             this.Close();
         }
@@ -130,7 +128,7 @@ namespace HairProjectCS
 
             // Recolours a clone, leaving srcB as loaded for the next slider move.
             if (srcB != null)
-                mf.Fair[nCurrentLayer].Image = (Image)hairProcess.ReplaceColor((Bitmap)srcB.Clone(), R1, G1, B1, 30);
+                mf.Fair[nCurrentLayer].Image = hairProcess.ReplaceColor((Bitmap)srcB.Clone(), R1, G1, B1, 30);
 
         }
 

@@ -57,8 +57,6 @@ namespace HairProjectCS
         private void btnOk_Click(object sender, EventArgs e)
         {
 
-
-            Bitmap x = new Bitmap(this.mf.Fair[this.nCurrentLayer].Image);
             // Only the RGB tab reads the sliders. Otherwise R1, G1 and B1 keep their current
             // values, which are 0 on a new dialog.
             if (this.tbCntrlColorReplace.SelectedIndex == 0)
@@ -69,16 +67,16 @@ namespace HairProjectCS
 
                 // The boxes are refilled from the sliders first, so typed text never reaches
                 // Parse. The sliders' 0–255 range keeps the byte casts lossless.
-                int num3 = int.Parse(this.txtRed.Text);
-                int num4 = int.Parse(this.txtGreen.Text);
-                int num5 = int.Parse(this.txtBlue.Text);
-                this.R1 = (byte)num3;
-                this.G1 = (byte)num4;
-                this.B1 = (byte)num5;
+                int red = int.Parse(this.txtRed.Text);
+                int green = int.Parse(this.txtGreen.Text);
+                int blue = int.Parse(this.txtBlue.Text);
+                this.R1 = (byte)red;
+                this.G1 = (byte)green;
+                this.B1 = (byte)blue;
             }
             // This uses the same 30 as the preview, so the applied result matches the last preview
             // shown.
-            this.mf.Fair[this.nCurrentLayer].Image = (Image)this.hairProcess.ReplaceColor(this.srcB, (int)this.R1, (int)this.G1, (int)this.B1, 30);
+            this.mf.Fair[this.nCurrentLayer].Image = this.hairProcess.ReplaceColor(this.srcB, this.R1, this.G1, this.B1, 30);
             base.Close();
         }
 
@@ -99,12 +97,12 @@ namespace HairProjectCS
                 this.txtBlue.Text = this.trckBrBlue.Value.ToString();
                 this.txtGreen.Text = this.trckBrGreen.Value.ToString();
 
-                int num3 = int.Parse(this.txtRed.Text);
-                int num4 = int.Parse(this.txtGreen.Text);
-                int num5 = int.Parse(this.txtBlue.Text);
-                r = (byte)num3;
-                g = (byte)num4;
-                b = (byte)num5;
+                int red = int.Parse(this.txtRed.Text);
+                int green = int.Parse(this.txtGreen.Text);
+                int blue = int.Parse(this.txtBlue.Text);
+                r = (byte)red;
+                g = (byte)green;
+                b = (byte)blue;
             }
             if (this.srcB == null)
             {
@@ -112,7 +110,7 @@ namespace HairProjectCS
             }
             // ReplaceColor gets a clone here, so srcB stays unchanged for later previews and for
             // OK.
-            this.mf.Fair[this.nCurrentLayer].Image = (Image)this.hairProcess.ReplaceColor((Bitmap)this.srcB.Clone(), (int)r, (int)g, (int)b, 30);
+            this.mf.Fair[this.nCurrentLayer].Image = this.hairProcess.ReplaceColor((Bitmap)this.srcB.Clone(), r, g, b, 30);
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)

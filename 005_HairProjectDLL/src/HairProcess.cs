@@ -102,16 +102,16 @@ namespace HairProjectDLL
         }
 
         /// <summary>
-        /// Clears pixels to fully transparent black around the mouse point. When flag is true it
+        /// Clears pixels to fully transparent black around the mouse point. When round is true it
         /// uses a round brush of radius width. Otherwise it uses a square of side width. Any
         /// exception is swallowed, and the same bitmap is returned.
         /// </summary>
-        public Bitmap EraseColors(Bitmap BErs, int ALimit, int MouseLX, int MouseLY, int width, bool flag)
+        public Bitmap EraseColors(Bitmap BErs, int ALimit, int MouseLX, int MouseLY, int width, bool round)
         {
             try
             {
                 int k;
-                if (flag == true)
+                if (round == true)
                 {
                     if (BErs.RawFormat.Equals(ImageFormat.Png))
                     {
@@ -200,8 +200,7 @@ namespace HairProjectDLL
         public Bitmap HairPencil(Bitmap BErs, int MouseLX, int MouseLY, int radius, int red, int green, int blue)
         {
             int r;
-            Color c;
-            int hard2 = 255;
+            int hard = 255;
             try
             {
                 for (int i = MouseLX - radius; i <= MouseLX + radius; i++)
@@ -213,12 +212,7 @@ namespace HairProjectDLL
                             r = (int)Math.Sqrt(Math.Pow(MouseLX - i, 2) + Math.Pow(MouseLY - j, 2));
                             if (r <= radius)
                             {
-                                c = BErs.GetPixel(i, j);
-
-                                byte r1 = (byte)red;
-                                byte g1 = (byte)green;
-                                byte b1 = (byte)blue;
-                                BErs.SetPixel(i, j, Color.FromArgb(hard2, r1, g1, b1));
+                                BErs.SetPixel(i, j, Color.FromArgb(hard, (byte)red, (byte)green, (byte)blue));
 
                             }
                         }
@@ -316,14 +310,12 @@ namespace HairProjectDLL
         /// </summary>
         public Bitmap SelDye(Bitmap bm, int MouseLX, int MouseLY, int radius, byte red, byte green, byte blue)
         {
-            int index2, i, m;
+            int ring, i, m;
             int hard = 255;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
             int n = (int)(6.2831852 * radius);
-            Point[,] circle = new Point[radius + 1, n];
-            Array.Clear(circle, 0, circle.Length);            //先全部初始化为0,为了避免重复染色，然后把值赋值
-            circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
+            Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
             try
             {
                 byte r_new, g_new, b_new;
@@ -331,17 +323,16 @@ namespace HairProjectDLL
                 int countR = 0;
                 int countG = 0;
                 int countB = 0;
-                Step step = new Step();
                 // The step is taken from the requested colour. The colour variables are then
                 // reused as running offsets, starting from 0.
-                step = this.GetStep(red, green, blue, radius);
+                Step step = this.GetStep(red, green, blue, radius);
                 red = 0;
                 green = 0;
                 blue = 0;
                 // Starts at the outermost ring and works inwards.
                 rank = radius;
                 //从外向里染颜色
-                for (index2 = 0; index2 <= radius; index2++)
+                for (ring = 0; ring <= radius; ring++)
                 {
                     for (m = 0; m < n; m++)
                     {
@@ -355,17 +346,17 @@ namespace HairProjectDLL
                         temp = bm.GetPixel(i, j);
                         r_new = temp.R;
                         if (r_new + red > 255)
-                            r_new = (byte)(255);
+                            r_new = 255;
                         else
                             r_new += red;
                         g_new = temp.G;
                         if (g_new + green > 255)
-                            g_new = (byte)(255);
+                            g_new = 255;
                         else
                             g_new += green;
                         b_new = temp.B;
                         if (b_new + blue > 255)
-                            b_new = (byte)(255);
+                            b_new = 255;
                         else
                             b_new += blue;
                         bm.SetPixel(i, j, Color.FromArgb(hard, r_new, g_new, b_new));
@@ -398,18 +389,16 @@ namespace HairProjectDLL
         /// </summary>
         public Bitmap SelDye(Bitmap bm, int MouseLX, int MouseLY, int radius, byte red, byte green, byte blue, byte hard, byte degree)
         {
-            int index2, i, m;
+            int ring, i, m;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
             int n = (int)(6.2831852 * radius);
-            Point[,] circle = new Point[radius + 1, n];
-            Array.Clear(circle, 0, circle.Length);            //先全部初始化为0,为了避免重复染色，然后把值赋值
-            circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
+            Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
             try
             {
                 rank = radius;
                 //从外向里染颜色
-                for (index2 = 0; index2 <= radius; index2++)
+                for (ring = 0; ring <= radius; ring++)
                 {
                     for (m = 0; m < n; m++)
                     {
@@ -451,16 +440,14 @@ namespace HairProjectDLL
                 degree = 1;
             if (degree > 50)
                 degree = 50;
-            int index2, i, m;
+            int ring, i, m;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
             int w = 2 * radius;
             int h = 2 * radius;
             byte o = (byte)(255 / degree);
             int n = (int)(6.2831852 * radius);
-            Point[,] circle = new Point[radius + 1, n];
-            Array.Clear(circle, 0, circle.Length);            //先全部初始化为0,为了避免重复染色，然后把值赋值
-            circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
+            Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
 
 
             Bitmap bitmap = new Bitmap(w, h);
@@ -472,7 +459,7 @@ namespace HairProjectDLL
 
             rank = radius; //rank是半径
 
-            for (index2 = 0; index2 <= radius; index2++)
+            for (ring = 0; ring <= radius; ring++)
             {
                 for (m = 0; m < n; m++)
                 {
@@ -521,12 +508,9 @@ namespace HairProjectDLL
                             if (r <= radius)
                             {
                                 c = BErs.GetPixel(i, j);
-                                byte R = c.R;
-                                red += R;
-                                byte G = c.G;
-                                green += G;
-                                byte B = c.B;
-                                blue += B;
+                                red += c.R;
+                                green += c.G;
+                                blue += c.B;
                                 k++;
                             }
                         }
@@ -549,14 +533,11 @@ namespace HairProjectDLL
                             {
                                 c = BErs.GetPixel(i, j);
                                 byte A = c.A;
-                                byte R = (byte)red;
-                                byte G = (byte)green;
-                                byte B = (byte)blue;
                                 // Fully transparent pixels stay transparent. Every other pixel
                                 // becomes opaque.
                                 if (A > 0)
                                     A = (byte)hard;
-                                BErs.SetPixel(i, j, Color.FromArgb(A, R, G, B));
+                                BErs.SetPixel(i, j, Color.FromArgb(A, (byte)red, (byte)green, (byte)blue));
 
 
                             }
@@ -616,9 +597,9 @@ namespace HairProjectDLL
 
             // The mask is indexed as [row, column], matching the indexing NewBitmap uses.
             // Positions outside the photo stay 0 and are therefore painted.
-            int[,] test = new int[2 * radius + 1, 2 * radius + 1];
+            int[,] mask = new int[2 * radius + 1, 2 * radius + 1];
             Bitmap image = new Bitmap(imgPhoto);
-            Array.Clear(test, 0, test.Length);
+            Array.Clear(mask, 0, mask.Length);
             int i, j;
             int n = 0, m = 0;
             for (i = xPos - radius, n = 0; i <= xPos + radius; i++, n++)
@@ -631,9 +612,9 @@ namespace HairProjectDLL
                         // Pixels whose alpha is at most ALimit are marked 1, and the highlight
                         // leaves them out.
                         if (color.A <= ALimit)
-                            test[m, n] = 1;
+                            mask[m, n] = 1;
                         else
-                            test[m, n] = 0;
+                            mask[m, n] = 0;
                     }
                 }
             }
@@ -651,7 +632,7 @@ namespace HairProjectDLL
                  GraphicsUnit.Pixel);
             // The overlay is 2·radius + 1 pixels square. The point (xPos − radius, yPos − radius)
             // places its centre on (xPos, yPos).
-            Image WatermarkImg = NewBitmap(test, radius, degree, red, green, blue);
+            Image WatermarkImg = NewBitmap(mask, radius, degree, red, green, blue);
             //获取位图的宽高
             int WMWidth = WatermarkImg.Width;
             int WMHeight = WatermarkImg.Height;
@@ -667,8 +648,7 @@ namespace HairProjectDLL
                      WMWidth,          //相对于水印图片的要绘制的矩形区域宽度
                      WMHeight,         //相对于水印图片的要绘制的矩形区域高度
                      GraphicsUnit.Pixel);
-            imgPhoto = image_n;
-            return imgPhoto;
+            return image_n;
         }
 
         /// <summary>
@@ -705,8 +685,7 @@ namespace HairProjectDLL
                     imgWatermark.Width,          //相对于水印图片的要绘制的矩形区域宽度
                      imgWatermark.Height,         //相对于水印图片的要绘制的矩形区域高度
                      GraphicsUnit.Pixel);
-            imgPhoto = image_n;
-            return imgPhoto;
+            return image_n;
         }
 
         /// <summary>
@@ -721,12 +700,12 @@ namespace HairProjectDLL
             // This is the alpha drop per pixel of distance. With d 200 and r 10, mid is 20, so
             // distance 3 gives alpha 140 and distance 10 gives 0. An r of 0 throws here.
             byte mid = (byte)(d / r);
-            byte num8;
+            byte alpha;
             Bitmap bitmap = new Bitmap(width, height);
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             byte* pixPtr = (byte*)(data.Scan0);
             // Bytes of row padding after each row of 4-byte pixels.
-            int maxlen = data.Stride - width * 4;
+            int nOff = data.Stride - width * Context.BPP;
             for (y = 0; y < height; ++y)
             {
                 for (x = 0; x < width; ++x)
@@ -737,23 +716,23 @@ namespace HairProjectDLL
                         *(pixPtr) = blue;
                         *(pixPtr + 1) = green;
                         *(pixPtr + 2) = red;
-                        num8 = (byte)(d - mid * z);
-                        if (num8 < 0)
+                        alpha = (byte)(d - mid * z);
+                        if (alpha < 0)
                         {
-                            num8 = 0;
+                            alpha = 0;
                         }
-                        *(pixPtr + 3) = num8;
+                        *(pixPtr + 3) = alpha;
                     }
                     else
                     {
-                        *(pixPtr) = (byte)0;
-                        *(pixPtr + 1) = (byte)0;
-                        *(pixPtr + 2) = (byte)0;
-                        *(pixPtr + 3) = (byte)0;
+                        *(pixPtr) = 0;
+                        *(pixPtr + 1) = 0;
+                        *(pixPtr + 2) = 0;
+                        *(pixPtr + 3) = 0;
                     }
-                    pixPtr += 4;
+                    pixPtr += Context.BPP;
                 }
-                pixPtr += maxlen;
+                pixPtr += nOff;
             }
             bitmap.UnlockBits(data);
             return bitmap;
@@ -771,11 +750,11 @@ namespace HairProjectDLL
             // fade, lowering alpha by one per pixel of distance.
             if (mid <= 0)
                 mid = 1;
-            byte num8;
+            byte alpha;
             Bitmap bitmap = new Bitmap(width, height);
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             byte* pixPtr = (byte*)(data.Scan0);
-            int maxlen = data.Stride - width * 4;
+            int nOff = data.Stride - width * Context.BPP;
             for (y = 0; y < height; ++y)
             {
                 for (x = 0; x < width; ++x)
@@ -786,23 +765,23 @@ namespace HairProjectDLL
                         *(pixPtr) = blue;
                         *(pixPtr + 1) = green;
                         *(pixPtr + 2) = red;
-                        num8 = (byte)Math.Max(0, d - mid * z);
-                        if (num8 < 0)
+                        alpha = (byte)Math.Max(0, d - mid * z);
+                        if (alpha < 0)
                         {
-                            num8 = 0;
+                            alpha = 0;
                         }
-                        *(pixPtr + 3) = num8;
+                        *(pixPtr + 3) = alpha;
                     }
                     else
                     {
-                        *(pixPtr) = (byte)0;
-                        *(pixPtr + 1) = (byte)0;
-                        *(pixPtr + 2) = (byte)0;
-                        *(pixPtr + 3) = (byte)0;
+                        *(pixPtr) = 0;
+                        *(pixPtr + 1) = 0;
+                        *(pixPtr + 2) = 0;
+                        *(pixPtr + 3) = 0;
                     }
-                    pixPtr += 4;
+                    pixPtr += Context.BPP;
                 }
-                pixPtr += maxlen;
+                pixPtr += nOff;
             }
             bitmap.UnlockBits(data);
             return bitmap;
