@@ -239,10 +239,10 @@ namespace HairProject.DAL
             try
             {
                 System.Data.DataSet dataSet = new System.Data.DataSet();
-                SqlCommand oleDbCommand = new SqlCommand(safeSql, RemoteConnection);
+                SqlCommand sqlCommand = new SqlCommand(safeSql, RemoteConnection);
          
-                SqlDataAdapter oleDbDataAdapter = new SqlDataAdapter(oleDbCommand);
-                oleDbDataAdapter.Fill(dataSet);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
+                sqlDataAdapter.Fill(dataSet);
 
                 // A failed query, or an unreachable server, returns null rather than throwing.
                 return dataSet.Tables[0];
@@ -286,14 +286,14 @@ namespace HairProject.DAL
         public static System.Data.DataTable GetDataSet(string sql, params SqlParameter[] values)
         {
             System.Data.DataSet dataSet = new System.Data.DataSet();
-            SqlCommand oleDbCommand = new SqlCommand(sql, RemoteConnection);
+            SqlCommand sqlCommand = new SqlCommand(sql, RemoteConnection);
             try
             {
                 // Parameters are added inside the try, so a null array or a parameter already
                 // owned by another command also ends as null.
-                oleDbCommand.Parameters.AddRange(values);
-                SqlDataAdapter oleDbDataAdapter = new SqlDataAdapter(oleDbCommand);
-                oleDbDataAdapter.Fill(dataSet);
+                sqlCommand.Parameters.AddRange(values);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
+                sqlDataAdapter.Fill(dataSet);
                 return dataSet.Tables[0];
             }
             catch (System.Exception)
