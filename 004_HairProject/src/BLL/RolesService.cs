@@ -106,12 +106,12 @@ namespace HairProject.BLL
             System.Data.DataTable dt = DBHelper.GetDataSet(strSql);
             foreach (System.Data.DataRow dr in dt.Rows)
             {
-                Roles user = new Roles();
-                user.Rid = Convert.ToInt32(dr["Rid"]);
-                user.Rname = (string)dr["rname"];
-                user.Remark = (string)dr["Remark"];
+                Roles role = new Roles();
+                role.Rid = Convert.ToInt32(dr["Rid"]);
+                role.Rname = (string)dr["rname"];
+                role.Remark = (string)dr["Remark"];
                
-                list.Add(user);
+                list.Add(role);
             }
 
 
@@ -136,12 +136,12 @@ namespace HairProject.BLL
             System.Data.DataTable dt = DBHelper.GetDataSet(strSql, paramrters);
             foreach (System.Data.DataRow dr in dt.Rows)
             {
-                Roles user = new Roles();
-                user.Rid = Convert.ToInt32(dr["Rid"]);
-                user.Rname = (string)dr["rname"];
-                user.Remark = (string)dr["Remark"];
+                Roles role = new Roles();
+                role.Rid = Convert.ToInt32(dr["Rid"]);
+                role.Rname = (string)dr["rname"];
+                role.Remark = (string)dr["Remark"];
 
-                list.Add(user);
+                list.Add(role);
             }
 
 
@@ -167,11 +167,11 @@ namespace HairProject.BLL
             System.Data.DataTable dt = DBHelper.GetDataSet(strSql);
             foreach (System.Data.DataRow dr in dt.Rows)
             {
-                Roles user = new Roles();
-                user.Rname = (string)dr["rName"];
-                user.Remark = (string)dr["remark"];
+                Roles role = new Roles();
+                role.Rname = (string)dr["rName"];
+                role.Remark = (string)dr["remark"];
 
-                list.Add(user);
+                list.Add(role);
             }
 
 
