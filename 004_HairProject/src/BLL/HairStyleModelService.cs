@@ -228,7 +228,6 @@ namespace HairProject.BLL
             // Returns "" when no row matches. With several rows the last one wins. There is no
             // Status filter, so removed samples are still found.
             string Hfeature = "";
-            SO.HairStore store = new Model.HairStore();
             string sql = string.Format("select [Hfeature] from [HairStyleModel] where [Hid]={0}", Hid);
             DataTable dt = DBHelper.GetDataSet2(sql);
             foreach (DataRow row in dt.Rows)

@@ -77,8 +77,6 @@ namespace HairProject.BLL
         public static DataTable GetAllJewelry(string type, string Jname, string otime)
         {
             string sql = "select Jid,Jtype,Jpicurl,Creattime,Remark,jtname from [Jewelry] where 1=1 ";
-            SqlParameter[] sp = null;
-            sp = new SqlParameter[1];
             List<SqlParameter> parameters = new List<SqlParameter>();
             if (!(Jname.Equals("") || type.Equals("")))
             {
@@ -192,7 +190,6 @@ namespace HairProject.BLL
         /// </summary>
         public static int UpdJewelryXY(int hxs, int hys, int Jid)
         {
-            SO.Jewelry sp = new SO.Jewelry();
             string sql = string.Format("update [Jewelry] set [Hxs]={0},[Hys]={1} where [Jid]={2}", hxs, hys, Jid);
             int count = DBHelper.ExecuteCommand(sql, new SqlParameter[0]);
             return count;

@@ -19,9 +19,6 @@ namespace HairProject.DAL
         /// <returns></returns>
         public static bool Addhuazhuang(string sType, string sPositon, string picName, string sMemo)
         {
-            DateTime tm = DateTime.Now;
-            string strFormat = "yyyy-MM-dd";
-            string Time = tm.ToString(strFormat);
             string sql = "insert into huazhuang([stype],[sweizhi],[filename],[memo]) values(@stype,@sweizhi,@filename,@memo)";
             SqlParameter[] sp = {
                 new SqlParameter("@stype", sType ?? ""),
