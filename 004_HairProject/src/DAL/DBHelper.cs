@@ -83,8 +83,7 @@ namespace HairProject.DAL
         public static int ExecuteCommand(string safeSql)
         {
             OleDbCommand oleDbCommand = new OleDbCommand(safeSql, Connection);
-            int result = oleDbCommand.ExecuteNonQuery();
-            return result;
+            return oleDbCommand.ExecuteNonQuery();
         }
         //得到第一行第一列
         public static object GetSingle(string SQLString)
@@ -147,8 +146,7 @@ namespace HairProject.DAL
             OleDbCommand oleDbCommand = new OleDbCommand(safeSql, Connection);
             // No rows or a NULL value converts to 0, so an empty result cannot be told apart from
             // a real zero.
-            int result = System.Convert.ToInt32(oleDbCommand.ExecuteScalar());
-            return result;
+            return System.Convert.ToInt32(oleDbCommand.ExecuteScalar());
         }
         /// <summary>
         /// 返回一个值，该值是结果集的第一行第一列
@@ -160,8 +158,7 @@ namespace HairProject.DAL
         {
             OleDbCommand oleDbCommand = new OleDbCommand(sql, Connection);
             oleDbCommand.Parameters.AddRange(values);
-            int result = System.Convert.ToInt32(oleDbCommand.ExecuteScalar());
-            return result;
+            return System.Convert.ToInt32(oleDbCommand.ExecuteScalar());
         }
         /// <summary>
         ///返回由执行命令生成的结果
@@ -171,13 +168,11 @@ namespace HairProject.DAL
         public static OleDbDataReader GetReader(string safeSql)
         {
             OleDbCommand oleDbCommand = new OleDbCommand(safeSql, Connection);
-            OleDbDataReader result = null;
             try
             {
                 // The reader holds the shared connection busy until the caller closes it; on
                 // failure null is returned instead of an exception.
-                result = oleDbCommand.ExecuteReader();
-                return result;
+                return oleDbCommand.ExecuteReader();
             }
             catch (System.Exception)
             {
@@ -195,8 +190,7 @@ namespace HairProject.DAL
         {
             OleDbCommand oleDbCommand = new OleDbCommand(sql, Connection);
             oleDbCommand.Parameters.AddRange(values);
-            OleDbDataReader result  = oleDbCommand.ExecuteReader();
-            return result;
+            return oleDbCommand.ExecuteReader();
         }
 
         /// <summary>
