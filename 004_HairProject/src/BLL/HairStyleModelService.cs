@@ -19,9 +19,7 @@ namespace HairProject.BLL
         /// </summary>
         public static bool AddHairStyleModel(string hsex, string hfeature, string hname, string remark, string HPhotos, string username)
         {
-            DateTime tm = DateTime.Now;
-            string strFormat = "yyyy-MM-dd";
-            string Time = tm.ToString(strFormat);
+            string Time = DateTime.Now.ToString("yyyy-MM-dd");
             // The date goes into the statement as a quoted yyyy-MM-dd literal, for example
             // '2024-03-07', with no time part. That is why the multi-condition search can match it
             // with a LIKE on a partial date string.
@@ -90,8 +88,7 @@ namespace HairProject.BLL
             string sql = string.Format("select Hid,Hsex,HPhotos,Hfeature,Createtime,Remark,Hname from [HairStyleModel] where [Status]=0  ");
 
 
-            SqlParameter[] sp = null;
-            sp = new SqlParameter[1];
+            SqlParameter[] sp = new SqlParameter[1];
             // This branch is entered only when both sex and type are non-empty.
             if (!(sex.Equals("") || type.Equals("")))
             {
@@ -197,8 +194,7 @@ namespace HairProject.BLL
                 new SqlParameter("@Username", username ?? ""),
                 new SqlParameter("@HId", mid)
             };
-            int count = ExecuteWithParameters(str, sp);
-            return count;
+            return ExecuteWithParameters(str, sp);
         }
         /// <summary>
         /// 发型库的删除

@@ -18,9 +18,7 @@ namespace HairProject.BLL
         /// </summary>
         public static bool AddJewelry(string Jname, string Jtype, int Status, string Remark, string Jpicurl, string color, string type2, string caizhi, string xingzhuang, string fengge)
         {
-            DateTime tm = DateTime.Now;
-            string strFormat = "yyyy-MM-dd";
-            string Time = tm.ToString(strFormat);
+            string Time = DateTime.Now.ToString("yyyy-MM-dd");
             string sql = "insert into [jewelry] ([jtname],[Jtype],[Status],[Remark],[Jpicurl],[jcolor], [jtype2], [jcaizhi], [jxingzhuang], [jfengge],[Creattime]) values(@jtname,@Jtype,@Status,@Remark,@Jpicurl,@jcolor,@jtype2,@jcaizhi,@jxingzhuang,@jfengge,'" + Time + "')";
             SqlParameter[] sp = {
                 new SqlParameter("@jtname", Jname ?? ""),
@@ -180,8 +178,7 @@ namespace HairProject.BLL
                 new SqlParameter("@jfengge", jfengge ?? ""),
                 new SqlParameter("@Jid", Jid)
             };
-            int count = ExecuteWithParameters(str, sp);
-            return count;
+            return ExecuteWithParameters(str, sp);
         }
         #region 饰品XY修改
         /// <summary>
@@ -191,8 +188,7 @@ namespace HairProject.BLL
         public static int UpdJewelryXY(int hxs, int hys, int Jid)
         {
             string sql = string.Format("update [Jewelry] set [Hxs]={0},[Hys]={1} where [Jid]={2}", hxs, hys, Jid);
-            int count = DBHelper.ExecuteCommand(sql, new SqlParameter[0]);
-            return count;
+            return DBHelper.ExecuteCommand(sql, new SqlParameter[0]);
         }
         #endregion
         #region 化妆XY增加
@@ -223,8 +219,7 @@ namespace HairProject.BLL
             string str = "update [huazhuang] set [x]={0},[y]={1} where [biaoshi]={2} and [filename]=@filename";
             str = string.Format(str, x, y, biaoshi);
             SqlParameter[] sp = { new SqlParameter("@filename", filename ?? "") };
-            int count = ExecuteWithParameters(str, sp);
-            return count;
+            return ExecuteWithParameters(str, sp);
         }
         #endregion
         #region 获取饰品XY

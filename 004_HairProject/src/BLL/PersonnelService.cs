@@ -34,9 +34,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@Photos",Photos ?? string.Empty)
             };
 
-            int result = 0;
-
-             result = DBHelper.ExecuteCommand(strSql, parameters);
+            int result = DBHelper.ExecuteCommand(strSql, parameters);
 
             if (result > 0)
             {
@@ -111,11 +109,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@Pid",(object)Pid)
             };
 
-            int result = DBHelper.ExecuteCommand(strSql, parameters);
-
-
-
-            return result;
+            return DBHelper.ExecuteCommand(strSql, parameters);
 
             
         }
@@ -129,8 +123,7 @@ namespace HairProject.BLL
         public static bool DelPersonnel(int pid)
         {
             string strSql = string.Format("Update Personnel set DelStatus=1 WHERE  Pid={0}", pid);
-            int result = 0;
-            result = DBHelper.ExecuteCommand(strSql);
+            int result = DBHelper.ExecuteCommand(strSql);
             if (result > 0)
             {
                 return true;

@@ -22,8 +22,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@rname",rname),
                 new OleDbParameter("@remark",remark)
             }; 
-            int result = 0;
-            result = DBHelper.ExecuteCommand(strSql, parameter);
+            int result = DBHelper.ExecuteCommand(strSql, parameter);
 
 
             if (result > 0)
@@ -90,9 +89,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@id",id)
               };
 
-            int result = DBHelper.ExecuteCommand(strSql, paramrters);
-
-            return result;
+            return DBHelper.ExecuteCommand(strSql, paramrters);
         }
 
        /// <summary>

@@ -98,9 +98,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@name",name)
               };
 
-            int result = DBHelper.ExecuteCommand(strSql, paramrters);
-
-            return result;
+            return DBHelper.ExecuteCommand(strSql, paramrters);
         }
 
         /// <summary>
@@ -125,8 +123,7 @@ namespace HairProject.BLL
                  new OleDbParameter("@remark",Remark)
 
             }; 
-            int result = 0;
-            result = DBHelper.ExecuteCommand(strSql, parameter);
+            int result = DBHelper.ExecuteCommand(strSql, parameter);
 
 
             if (result > 0)
@@ -156,8 +153,7 @@ namespace HairProject.BLL
             {
                 new OleDbParameter("@name",name)
             }; 
-            int result = 0;
-            result = DBHelper.ExecuteCommand(strSql, parameter);
+            int result = DBHelper.ExecuteCommand(strSql, parameter);
 
             if (result > 0)
             {

@@ -19,8 +19,7 @@ namespace HairProject.DAL
         {
 
             string sql = "select * from [Edition] where 1=1 ";
-            SqlParameter[] param = null;
-            param = new SqlParameter[1];
+            SqlParameter[] param = new SqlParameter[1];
 
             // A null otime throws here rather than meaning no filter.
             if (!otime.Equals(""))

@@ -44,8 +44,7 @@ namespace HairProject.DAL
         {
             string sql = "select Hid,Htype,Himages from [Cosmetic] where 1=1 ";
 
-            SqlParameter[] sp = null;
-            sp = new SqlParameter[1];
+            SqlParameter[] sp = new SqlParameter[1];
 
             if (!type.Equals(""))
             {
@@ -133,8 +132,7 @@ namespace HairProject.DAL
                 new SqlParameter("@memo", sMemo ?? ""),
                 new SqlParameter("@hid", hid)
             };
-            int count = ExecuteWithParameters(str, sp);
-            return count;
+            return ExecuteWithParameters(str, sp);
         }
 
         private static int ExecuteWithParameters(string sql, SqlParameter[] sp)
