@@ -25,7 +25,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@PCardid",PCardid ?? string.Empty),
                 new OleDbParameter("@Penter",Penter ?? string.Empty),
                 new OleDbParameter("@Pout",Pout ?? string.Empty),
-                new OleDbParameter("@Status",(object)Status),
+                new OleDbParameter("@Status",Status),
                 new OleDbParameter("@Phone",Phone ?? string.Empty),
                 new OleDbParameter("@PworkYear",PworkYear ?? string.Empty),
                 new OleDbParameter("@Paddress",Paddress ?? string.Empty),
@@ -99,14 +99,14 @@ namespace HairProject.BLL
                 new OleDbParameter("@PCardid",Pcardid ?? string.Empty),
                 new OleDbParameter("@Penter",Penter ?? string.Empty),
                 new OleDbParameter("@Pout",Pout ?? string.Empty),
-                new OleDbParameter("@Status",(object)Status),
+                new OleDbParameter("@Status",Status),
                 new OleDbParameter("@Phone",Phone ?? string.Empty),
                 new OleDbParameter("@PworkYear",Pworkyear ?? string.Empty),
                 new OleDbParameter("@Paddress",Address ?? string.Empty),
                 new OleDbParameter("@Pworktype",Pworktype ?? string.Empty),
                 new OleDbParameter("@Remarks",Remarks ?? string.Empty),
                 new OleDbParameter("@Photos",Photos ?? string.Empty),
-                new OleDbParameter("@Pid",(object)Pid)
+                new OleDbParameter("@Pid",Pid)
             };
 
             return DBHelper.ExecuteCommand(strSql, parameters);
