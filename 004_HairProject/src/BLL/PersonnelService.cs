@@ -25,7 +25,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@PCardid",PCardid ?? string.Empty),
                 new OleDbParameter("@Penter",Penter ?? string.Empty),
                 new OleDbParameter("@Pout",Pout ?? string.Empty),
-                new OleDbParameter("@Status",(object)Status),
+                new OleDbParameter("@Status",Status),
                 new OleDbParameter("@Phone",Phone ?? string.Empty),
                 new OleDbParameter("@PworkYear",PworkYear ?? string.Empty),
                 new OleDbParameter("@Paddress",Paddress ?? string.Empty),
@@ -34,9 +34,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@Photos",Photos ?? string.Empty)
             };
 
-            int result = 0;
-
-             result = DBHelper.ExecuteCommand(strSql, parameters);
+            int result = DBHelper.ExecuteCommand(strSql, parameters);
 
             if (result > 0)
             {
@@ -101,21 +99,17 @@ namespace HairProject.BLL
                 new OleDbParameter("@PCardid",Pcardid ?? string.Empty),
                 new OleDbParameter("@Penter",Penter ?? string.Empty),
                 new OleDbParameter("@Pout",Pout ?? string.Empty),
-                new OleDbParameter("@Status",(object)Status),
+                new OleDbParameter("@Status",Status),
                 new OleDbParameter("@Phone",Phone ?? string.Empty),
                 new OleDbParameter("@PworkYear",Pworkyear ?? string.Empty),
                 new OleDbParameter("@Paddress",Address ?? string.Empty),
                 new OleDbParameter("@Pworktype",Pworktype ?? string.Empty),
                 new OleDbParameter("@Remarks",Remarks ?? string.Empty),
                 new OleDbParameter("@Photos",Photos ?? string.Empty),
-                new OleDbParameter("@Pid",(object)Pid)
+                new OleDbParameter("@Pid",Pid)
             };
 
-            int result = DBHelper.ExecuteCommand(strSql, parameters);
-
-
-
-            return result;
+            return DBHelper.ExecuteCommand(strSql, parameters);
 
             
         }
@@ -129,8 +123,7 @@ namespace HairProject.BLL
         public static bool DelPersonnel(int pid)
         {
             string strSql = string.Format("Update Personnel set DelStatus=1 WHERE  Pid={0}", pid);
-            int result = 0;
-            result = DBHelper.ExecuteCommand(strSql);
+            int result = DBHelper.ExecuteCommand(strSql);
             if (result > 0)
             {
                 return true;

@@ -22,8 +22,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@rname",rname),
                 new OleDbParameter("@remark",remark)
             }; 
-            int result = 0;
-            result = DBHelper.ExecuteCommand(strSql, parameter);
+            int result = DBHelper.ExecuteCommand(strSql, parameter);
 
 
             if (result > 0)
@@ -90,9 +89,7 @@ namespace HairProject.BLL
                 new OleDbParameter("@id",id)
               };
 
-            int result = DBHelper.ExecuteCommand(strSql, paramrters);
-
-            return result;
+            return DBHelper.ExecuteCommand(strSql, paramrters);
         }
 
        /// <summary>
@@ -106,12 +103,12 @@ namespace HairProject.BLL
             System.Data.DataTable dt = DBHelper.GetDataSet(strSql);
             foreach (System.Data.DataRow dr in dt.Rows)
             {
-                Roles user = new Roles();
-                user.Rid = Convert.ToInt32(dr["Rid"]);
-                user.Rname = (string)dr["rname"];
-                user.Remark = (string)dr["Remark"];
+                Roles role = new Roles();
+                role.Rid = Convert.ToInt32(dr["Rid"]);
+                role.Rname = (string)dr["rname"];
+                role.Remark = (string)dr["Remark"];
                
-                list.Add(user);
+                list.Add(role);
             }
 
 
@@ -136,12 +133,12 @@ namespace HairProject.BLL
             System.Data.DataTable dt = DBHelper.GetDataSet(strSql, paramrters);
             foreach (System.Data.DataRow dr in dt.Rows)
             {
-                Roles user = new Roles();
-                user.Rid = Convert.ToInt32(dr["Rid"]);
-                user.Rname = (string)dr["rname"];
-                user.Remark = (string)dr["Remark"];
+                Roles role = new Roles();
+                role.Rid = Convert.ToInt32(dr["Rid"]);
+                role.Rname = (string)dr["rname"];
+                role.Remark = (string)dr["Remark"];
 
-                list.Add(user);
+                list.Add(role);
             }
 
 
@@ -167,11 +164,11 @@ namespace HairProject.BLL
             System.Data.DataTable dt = DBHelper.GetDataSet(strSql);
             foreach (System.Data.DataRow dr in dt.Rows)
             {
-                Roles user = new Roles();
-                user.Rname = (string)dr["rName"];
-                user.Remark = (string)dr["remark"];
+                Roles role = new Roles();
+                role.Rname = (string)dr["rName"];
+                role.Remark = (string)dr["remark"];
 
-                list.Add(user);
+                list.Add(role);
             }
 
 

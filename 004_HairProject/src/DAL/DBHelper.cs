@@ -83,8 +83,7 @@ namespace HairProject.DAL
         public static int ExecuteCommand(string safeSql)
         {
             OleDbCommand oleDbCommand = new OleDbCommand(safeSql, Connection);
-            int result = oleDbCommand.ExecuteNonQuery();
-            return result;
+            return oleDbCommand.ExecuteNonQuery();
         }
         //得到第一行第一列
         public static object GetSingle(string SQLString)
@@ -147,8 +146,7 @@ namespace HairProject.DAL
             OleDbCommand oleDbCommand = new OleDbCommand(safeSql, Connection);
             // No rows or a NULL value converts to 0, so an empty result cannot be told apart from
             // a real zero.
-            int result = System.Convert.ToInt32(oleDbCommand.ExecuteScalar());
-            return result;
+            return System.Convert.ToInt32(oleDbCommand.ExecuteScalar());
         }
         /// <summary>
         /// 返回一个值，该值是结果集的第一行第一列
@@ -160,8 +158,7 @@ namespace HairProject.DAL
         {
             OleDbCommand oleDbCommand = new OleDbCommand(sql, Connection);
             oleDbCommand.Parameters.AddRange(values);
-            int result = System.Convert.ToInt32(oleDbCommand.ExecuteScalar());
-            return result;
+            return System.Convert.ToInt32(oleDbCommand.ExecuteScalar());
         }
         /// <summary>
         ///返回由执行命令生成的结果
@@ -171,13 +168,11 @@ namespace HairProject.DAL
         public static OleDbDataReader GetReader(string safeSql)
         {
             OleDbCommand oleDbCommand = new OleDbCommand(safeSql, Connection);
-            OleDbDataReader result = null;
             try
             {
                 // The reader holds the shared connection busy until the caller closes it; on
                 // failure null is returned instead of an exception.
-                result = oleDbCommand.ExecuteReader();
-                return result;
+                return oleDbCommand.ExecuteReader();
             }
             catch (System.Exception)
             {
@@ -195,8 +190,7 @@ namespace HairProject.DAL
         {
             OleDbCommand oleDbCommand = new OleDbCommand(sql, Connection);
             oleDbCommand.Parameters.AddRange(values);
-            OleDbDataReader result  = oleDbCommand.ExecuteReader();
-            return result;
+            return oleDbCommand.ExecuteReader();
         }
 
         /// <summary>
@@ -239,10 +233,10 @@ namespace HairProject.DAL
             try
             {
                 System.Data.DataSet dataSet = new System.Data.DataSet();
-                SqlCommand oleDbCommand = new SqlCommand(safeSql, RemoteConnection);
+                SqlCommand sqlCommand = new SqlCommand(safeSql, RemoteConnection);
          
-                SqlDataAdapter oleDbDataAdapter = new SqlDataAdapter(oleDbCommand);
-                oleDbDataAdapter.Fill(dataSet);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
+                sqlDataAdapter.Fill(dataSet);
 
                 // A failed query, or an unreachable server, returns null rather than throwing.
                 return dataSet.Tables[0];
@@ -286,14 +280,14 @@ namespace HairProject.DAL
         public static System.Data.DataTable GetDataSet(string sql, params SqlParameter[] values)
         {
             System.Data.DataSet dataSet = new System.Data.DataSet();
-            SqlCommand oleDbCommand = new SqlCommand(sql, RemoteConnection);
+            SqlCommand sqlCommand = new SqlCommand(sql, RemoteConnection);
             try
             {
                 // Parameters are added inside the try, so a null array or a parameter already
                 // owned by another command also ends as null.
-                oleDbCommand.Parameters.AddRange(values);
-                SqlDataAdapter oleDbDataAdapter = new SqlDataAdapter(oleDbCommand);
-                oleDbDataAdapter.Fill(dataSet);
+                sqlCommand.Parameters.AddRange(values);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
+                sqlDataAdapter.Fill(dataSet);
                 return dataSet.Tables[0];
             }
             catch (System.Exception)

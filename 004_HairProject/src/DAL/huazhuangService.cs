@@ -19,9 +19,6 @@ namespace HairProject.DAL
         /// <returns></returns>
         public static bool Addhuazhuang(string sType, string sPositon, string picName, string sMemo)
         {
-            DateTime tm = DateTime.Now;
-            string strFormat = "yyyy-MM-dd";
-            string Time = tm.ToString(strFormat);
             string sql = "insert into huazhuang([stype],[sweizhi],[filename],[memo]) values(@stype,@sweizhi,@filename,@memo)";
             SqlParameter[] sp = {
                 new SqlParameter("@stype", sType ?? ""),
@@ -47,8 +44,7 @@ namespace HairProject.DAL
         {
             string sql = "select Hid,Htype,Himages from [Cosmetic] where 1=1 ";
 
-            SqlParameter[] sp = null;
-            sp = new SqlParameter[1];
+            SqlParameter[] sp = new SqlParameter[1];
 
             if (!type.Equals(""))
             {
@@ -136,8 +132,7 @@ namespace HairProject.DAL
                 new SqlParameter("@memo", sMemo ?? ""),
                 new SqlParameter("@hid", hid)
             };
-            int count = ExecuteWithParameters(str, sp);
-            return count;
+            return ExecuteWithParameters(str, sp);
         }
 
         private static int ExecuteWithParameters(string sql, SqlParameter[] sp)
