@@ -100,7 +100,7 @@ namespace LorneNo
             }
             else
             {
-                Excel.Workbook workbook = (Excel.Workbook)excel.Workbooks.Add(true);
+                Excel.Workbook workbook = excel.Workbooks.Add(true);
                 Excel.Worksheet worksheet = (Excel.Worksheet)workbook.Worksheets[1];
                 // Row 1 across all visible columns is merged into a title cell. The title is
                 // written through ActiveCell, which is assumed to be A1.
