@@ -625,11 +625,10 @@ namespace LorneNo
                     int count = 0;
                     try
                     {
-                        string sqls = SQLStringLis;
                         {
                             cmd.Connection = conn;
                             cmd.Transaction = trans;
-                            cmd.CommandText = sqls;
+                            cmd.CommandText = SQLStringLis;
                             count += cmd.ExecuteNonQuery();
                             cmd.Parameters.Clear();
                         }

@@ -196,9 +196,7 @@ namespace LorneNo
 				if (string.IsNullOrEmpty(strValue))
 					return 0;
 
-				int d = int.Parse(strValue);
-
-				return d;
+				return int.Parse(strValue);
 			}
 			catch (Exception e)
 			{
@@ -242,9 +240,7 @@ namespace LorneNo
 					return 0;
 				}
 
-				Int64 d = Convert.ToInt64(A_u_value);
-
-				return d;
+				return Convert.ToInt64(A_u_value);
 			}
 			catch (Exception e)
 			{
@@ -264,8 +260,7 @@ namespace LorneNo
 		{
 			try
 			{
-				Int64 d = Convert.ToInt64(A_u_value);
-				return d;
+				return Convert.ToInt64(A_u_value);
 			}
 			catch
 			{
@@ -291,9 +286,7 @@ namespace LorneNo
 				}
 				else
 				{
-					decimal d = Convert.ToDecimal(A_u_value);
-
-					return d;
+					return Convert.ToDecimal(A_u_value);
 				}
 			}
 			catch (Exception e)
@@ -316,8 +309,7 @@ namespace LorneNo
 		{
 			try
 			{
-				decimal d = Convert.ToDecimal(A_u_value);
-				return d;
+				return Convert.ToDecimal(A_u_value);
 			}
 			catch
 			{
@@ -359,8 +351,7 @@ namespace LorneNo
 		{
 			try
 			{
-				string d = A_u_value.ToString();
-				return d;
+				return A_u_value.ToString();
 			}
 			catch
 			{

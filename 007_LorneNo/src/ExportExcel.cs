@@ -164,7 +164,6 @@ namespace LorneNo
         private void KillProcess(string processName)
         {
             //此过程，可将系统里的Excel.exe 进程end（清除内存）
-            System.Diagnostics.Process myproc = new System.Diagnostics.Process();
             //得到所有打开的进程
             try
             {

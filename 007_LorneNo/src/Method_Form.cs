@@ -143,7 +143,6 @@ namespace LorneNo
             sfd.Filter = "(保存为bak文件)|*.bak";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                string msg = string.Empty;
                 string path = sfd.FileName;
                 // Switches to master so the target database is not the current one. The full
                 // backup and then the log backup go to the same file. The log backup fails when
@@ -173,7 +172,6 @@ namespace LorneNo
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string path = ofd.FileName;
-                string msg = string.Empty;
                 // "with replace" overwrites the existing database without further checks. The
                 // restore fails while other connections are using that database.
                 string Ssql = "use master restore database " + QuoteName(DBname) + " from disk='" + QuoteText(path) + "' with replace";
@@ -201,7 +199,6 @@ namespace LorneNo
         /// <param name="DBname">数据库名称</param>
         public static void ClearDataBase(string DBname)
         {
-            string msg = string.Empty;
             // The name is bracket-quoted here, and this batch then deletes from every user table.
             string Ssql = "use " + QuoteName(DBname) + "   ";
             Ssql += " declare @tbname varchar(250) ";
