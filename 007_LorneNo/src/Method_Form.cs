@@ -22,9 +22,9 @@ namespace LorneNo
             int x = Screen.PrimaryScreen.WorkingArea.Width - Frm.Width ;
             int y = Screen .PrimaryScreen .WorkingArea.Height - Frm.Height;
             Frm.Location = new Point(x,y);
-            // The 500 is the animation length in milliseconds; the flag value 8 is passed through
-            // unchanged.
-            Win32.AnimateWindow(Frm.Handle , 500, 8);
+            // The 500 is the animation length in milliseconds; the flag AW_VER_NEGATIVE (8) is passed
+            // through unchanged.
+            Win32.AnimateWindow(Frm.Handle , 500, Win32.AW_VER_NEGATIVE);
         }
 
         /// <summary>
