@@ -21,10 +21,10 @@ namespace LorneNo
         /// <summary>
         /// 数据库类型
         /// </summary>
-        private static DBProviderName ProVideName;
+        private static DBProviderName ProviderName;
         private static string provider = string.Empty;
         private static string ConnectionString = DBConnString;
-        private static DbProviderFactory DbProviderFactory = DbProviderFactories.GetFactory(DataBaseType(ProVideName));
+        private static DbProviderFactory DbProviderFactory = DbProviderFactories.GetFactory(DataBaseType(ProviderName));
         #endregion
 
         #region 构造函数
@@ -72,7 +72,7 @@ namespace LorneNo
         /// </summary>
         private static DbConnection CreateConnection(string connectionName)
         {
-            DbProviderFactory dbFactory = System.Data.Common.DbProviderFactories.GetFactory(DataBaseType(ProVideName));
+            DbProviderFactory dbFactory = System.Data.Common.DbProviderFactories.GetFactory(DataBaseType(ProviderName));
             DbConnection conn = dbFactory.CreateConnection();
             conn.ConnectionString = DBConnString + ";Connect Timeout = 40;";
             return conn;
@@ -313,7 +313,7 @@ namespace LorneNo
         /// </summary>
         public static string ExecuteScalar(string strSql)
         {
-            object obj = null;
+            object scalar = null;
             using (DbConnection conn = CreateConnection())
             {
                 using (DbCommand Cmd = CreateCommand(conn, strSql))
@@ -321,10 +321,10 @@ namespace LorneNo
                     try
                     {
                         conn.Open();
-                        obj = Cmd.ExecuteScalar();
-                        if (obj == null)
+                        scalar = Cmd.ExecuteScalar();
+                        if (scalar == null)
                         {
-                            obj = "";
+                            scalar = "";
                         }
                     }
                     catch (Exception ex)
@@ -338,7 +338,7 @@ namespace LorneNo
                     }
                 }
             }
-            return obj.ToString();
+            return scalar.ToString();
 
 
         }
@@ -347,7 +347,7 @@ namespace LorneNo
         /// </summary>
         public static string ExecuteScalar(string strSql, object[] para)
         {
-            object obj = null;
+            object scalar = null;
             using (DbConnection conn = CreateConnection())
             {
                 using (DbCommand Cmd = CreateCommand(conn, strSql))
@@ -358,10 +358,10 @@ namespace LorneNo
                         Cmd.CommandText = strSql;
                         Cmd.Parameters.Clear();
                         Cmd.Parameters.AddRange(para);
-                        obj = Cmd.ExecuteScalar();
-                        if (obj == null)
+                        scalar = Cmd.ExecuteScalar();
+                        if (scalar == null)
                         {
-                            obj = "";
+                            scalar = "";
                         }
                     }
                     catch (Exception ex)
@@ -375,7 +375,7 @@ namespace LorneNo
                     }
                 }
             }
-            return obj.ToString();
+            return scalar.ToString();
 
 
         }
@@ -385,17 +385,17 @@ namespace LorneNo
         /// </summary>
         public static string ExecuteScalar(DbCommand Cmd)
         {
-            object obj = null;
+            object scalar = null;
             using (DbConnection conn = CreateConnection())
             {
                 Cmd.Connection = conn;
                 try
                 {
                     conn.Open();
-                    obj = Cmd.ExecuteScalar();
-                    if (obj == null)
+                    scalar = Cmd.ExecuteScalar();
+                    if (scalar == null)
                     {
-                        obj = "";
+                        scalar = "";
                     }
                 }
                 catch (Exception ex)
@@ -408,7 +408,7 @@ namespace LorneNo
                     conn.Close();
                 }
             }
-            return obj.ToString();
+            return scalar.ToString();
         }
         #endregion
 
@@ -614,7 +614,7 @@ namespace LorneNo
         /// <summary>
         /// 执行多条SQL语句，实现数据库事务。
         /// </summary>
-        public static int ExecuteSqlTran(string SQLStringLis)
+        public static int ExecuteSqlTran(string SQLString)
         {
             using (IDbConnection conn = CreateConnection())
             {
@@ -628,7 +628,7 @@ namespace LorneNo
                         {
                             cmd.Connection = conn;
                             cmd.Transaction = trans;
-                            cmd.CommandText = SQLStringLis;
+                            cmd.CommandText = SQLString;
                             count += cmd.ExecuteNonQuery();
                             cmd.Parameters.Clear();
                         }

@@ -26,7 +26,7 @@ namespace LorneNo
             sfd.RestoreDirectory = true;
 
             bool FileSelFlag = false;
-            bool flag = false;
+            bool pathChosen = false;
 
             while (FileSelFlag == false)
             {
@@ -41,14 +41,14 @@ namespace LorneNo
                         if (res == DialogResult.Yes)
                         {
                             FileSelFlag = true;
-                            flag = true;
+                            pathChosen = true;
                         }
                         else
                         {
                             if (res == DialogResult.Cancel)
                             {
                                 FileSelFlag = true;
-                                flag = false;
+                                pathChosen = false;
                             }
 
                         }
@@ -63,7 +63,7 @@ namespace LorneNo
                             Directory.CreateDirectory(DirectoryPath);
                         }
                         FileSelFlag = true;
-                        flag = true;
+                        pathChosen = true;
                     }
 
                 }
@@ -72,7 +72,7 @@ namespace LorneNo
                     FileSelFlag = true;
                 }
             }
-            return flag;
+            return pathChosen;
         }
 
 

@@ -237,9 +237,9 @@ namespace LorneNo
         /// <param name="Info">对话框提示文本信息</param>
         public static bool DiagConfirm(string Info)
         {
-            DialogResult id = MessageBox.Show(Info, "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(Info, "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             // Any answer other than Yes, including closing the dialog, counts as No.
-            if (id != DialogResult.Yes)
+            if (result != DialogResult.Yes)
                 return false;
             return true;
         }
