@@ -175,8 +175,7 @@ namespace welvivo.common
             }
             catch (Exception e)
             {
-                Exception f = new Exception(e.Message,e);
-                throw f;
+                throw new Exception(e.Message,e);
             }
             finally
             {
@@ -344,8 +343,7 @@ namespace welvivo.common
         {
             // For example, 2:05:09 PM on 1 Mar 2020 becomes 20200301.140509; HH gives the 24-hour
             // clock.
-            string time_ = time.ToString("yyyyMMdd.HHmmss");
-            return ADB(@" shell date -s """ + time_ + @"""");
+            return ADB(@" shell date -s """ + time.ToString("yyyyMMdd.HHmmss") + @"""");
         }
 
 

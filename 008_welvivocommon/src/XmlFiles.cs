@@ -49,8 +49,7 @@ namespace welvivo.common
         /// </summary>
         public XmlNode FindNode(String xPath)
         {
-            XmlNode xn = SelectSingleNode(xPath);
-            return xn;
+            return SelectSingleNode(xPath);
         }
 
         /// <summary>
@@ -75,8 +74,7 @@ namespace welvivo.common
         {
             // Returns all child nodes, including text and comment nodes, and throws when the XPath
             // matches nothing.
-            XmlNodeList xnList = SelectSingleNode(xPath).ChildNodes;
-            return xnList;
+            return SelectSingleNode(xPath).ChildNodes;
         }
     }
 }
