@@ -326,13 +326,13 @@ namespace welvivo.common
         /// <summary>
         /// 设置端口转发
         /// </summary>
-        /// <param name="a">设备端口</param>
-        /// <param name="b">PC端端口</param>
+        /// <param name="devicePort">设备端口</param>
+        /// <param name="pcPort">PC端端口</param>
         /// <returns>命令回显.</returns>
-        public string FowordPort(int a, int b)
+        public string FowordPort(int devicePort, int pcPort)
         {
             // Argument order follows adb's "forward local remote".
-            return ADB("forward tcp:" + b + " tcp:" + a);
+            return ADB("forward tcp:" + pcPort + " tcp:" + devicePort);
         }
 
         /// <summary>
@@ -390,9 +390,9 @@ namespace welvivo.common
         /// <returns>命令回显</returns>
         public string StartAlarmService()
         {
-            string s = @"com.obdetra.mp.service.services.CheckIsRunningService";
+            string service = @"com.obdetra.mp.service.services.CheckIsRunningService";
             string package = @"com.obdetra.mp.service";
-            return StartService(package,s);
+            return StartService(package,service);
         }
 
 
