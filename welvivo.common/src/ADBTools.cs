@@ -175,8 +175,7 @@ namespace welvivo.common
             }
             catch (Exception e)
             {
-                Exception f = new Exception(e.Message,e);
-                throw f;
+                throw new Exception(e.Message,e);
             }
             finally
             {
@@ -327,13 +326,13 @@ namespace welvivo.common
         /// <summary>
         /// 设置端口转发
         /// </summary>
-        /// <param name="a">设备端口</param>
-        /// <param name="b">PC端端口</param>
+        /// <param name="devicePort">设备端口</param>
+        /// <param name="pcPort">PC端端口</param>
         /// <returns>命令回显.</returns>
-        public string FowordPort(int a, int b)
+        public string FowordPort(int devicePort, int pcPort)
         {
             // Argument order follows adb's "forward local remote".
-            return ADB("forward tcp:" + b + " tcp:" + a);
+            return ADB("forward tcp:" + pcPort + " tcp:" + devicePort);
         }
 
         /// <summary>
@@ -344,8 +343,7 @@ namespace welvivo.common
         {
             // For example, 2:05:09 PM on 1 Mar 2020 becomes 20200301.140509; HH gives the 24-hour
             // clock.
-            string time_ = time.ToString("yyyyMMdd.HHmmss");
-            return ADB(@" shell date -s """ + time_ + @"""");
+            return ADB(@" shell date -s """ + time.ToString("yyyyMMdd.HHmmss") + @"""");
         }
 
 
@@ -392,9 +390,9 @@ namespace welvivo.common
         /// <returns>命令回显</returns>
         public string StartAlarmService()
         {
-            string s = @"com.obdetra.mp.service.services.CheckIsRunningService";
+            string service = @"com.obdetra.mp.service.services.CheckIsRunningService";
             string package = @"com.obdetra.mp.service";
-            return StartService(package,s);
+            return StartService(package,service);
         }
 
 

@@ -26,7 +26,7 @@ namespace LorneNo
             sfd.RestoreDirectory = true;
 
             bool FileSelFlag = false;
-            bool flag = false;
+            bool pathChosen = false;
 
             while (FileSelFlag == false)
             {
@@ -41,14 +41,14 @@ namespace LorneNo
                         if (res == DialogResult.Yes)
                         {
                             FileSelFlag = true;
-                            flag = true;
+                            pathChosen = true;
                         }
                         else
                         {
                             if (res == DialogResult.Cancel)
                             {
                                 FileSelFlag = true;
-                                flag = false;
+                                pathChosen = false;
                             }
 
                         }
@@ -63,7 +63,7 @@ namespace LorneNo
                             Directory.CreateDirectory(DirectoryPath);
                         }
                         FileSelFlag = true;
-                        flag = true;
+                        pathChosen = true;
                     }
 
                 }
@@ -72,7 +72,7 @@ namespace LorneNo
                     FileSelFlag = true;
                 }
             }
-            return flag;
+            return pathChosen;
         }
 
 
@@ -100,7 +100,7 @@ namespace LorneNo
             }
             else
             {
-                Excel.Workbook workbook = (Excel.Workbook)excel.Workbooks.Add(true);
+                Excel.Workbook workbook = excel.Workbooks.Add(true);
                 Excel.Worksheet worksheet = (Excel.Worksheet)workbook.Worksheets[1];
                 // Row 1 across all visible columns is merged into a title cell. The title is
                 // written through ActiveCell, which is assumed to be A1.
@@ -164,7 +164,6 @@ namespace LorneNo
         private void KillProcess(string processName)
         {
             //此过程，可将系统里的Excel.exe 进程end（清除内存）
-            System.Diagnostics.Process myproc = new System.Diagnostics.Process();
             //得到所有打开的进程
             try
             {
