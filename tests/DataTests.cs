@@ -10,7 +10,7 @@ using SqlParameter = hp::System.Data.SqlClient.SqlParameter;
 
 namespace Tests
 {
-    /// <summary>DBHelper and the services in 004 on the stand-ins (db.mdb and HairProject.mdf in the working folder).</summary>
+    /// <summary>DBHelper and the services in HairProject on the stand-ins (db.mdb and HairProject.mdf in the working folder).</summary>
     public class DataTests
     {
         static string Unique() { return "t" + Guid.NewGuid().ToString("N").Substring(0, 10); }

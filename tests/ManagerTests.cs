@@ -10,7 +10,7 @@ using SqlParameter = hp::System.Data.SqlClient.SqlParameter;
 
 namespace Tests
 {
-    /// <summary>The managers of 002 over the stand-in databases (db.mdb and the remote catalog).</summary>
+    /// <summary>The managers of HairProjectBLL over the stand-in databases (db.mdb and the remote catalog).</summary>
     public class ManagerTests
     {
         static string Uniq(string p) { return p + Guid.NewGuid().ToString("N").Substring(0, 8); }

@@ -1,4 +1,4 @@
-// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in 001_CCWin.
+// Plain stand-in for the CSkin UI library (CSkin 16.1.14.2, served by no registry): shapes taken from the fakes in CSkin.Fakes.
 namespace CCWin.SkinClass
 {
     public static class ImageObject { }

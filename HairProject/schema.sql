@@ -1,5 +1,5 @@
--- HairProject schema: the tables and columns that the SQL in 002, 003, 004 and 007 uses and the
--- model classes in 006 describe, in SQLite's plain form. The stand-ins in stubs/Jet and
+-- HairProject schema: the tables and columns that the SQL in HairProjectBLL, HairProjectCS, HairProject and LorneNo uses and the
+-- model classes in HairProjectModel describe, in SQLite's plain form. The stand-ins in stubs/Jet and
 -- stubs/SqlClient run this file to create db.mdb (local) and HairProject.mdf (remote) when
 -- either does not exist yet. Ids count up by themselves; Status and DelStatus start at 0.
 
@@ -51,7 +51,7 @@ create table tb_CusInfo (S_CusId text primary key, S_Email text, S_Uid text, S_P
   S_BankName text, F_SerYear decimal, Dt_BeginDate text, Dt_EndDate text, S_ActiveCode text,
   Dt_RegDate text, I_Status int, S_Remark text);
 
--- Tables of the services that the managers in 002 call
+-- Tables of the services that the managers in HairProjectBLL call
 
 create table Basic (Id integer primary key autoincrement, Bid int default 0, BAge text, BFax text,
   BType text, BFace text, BWorkType text, BHairLength text, BCure text, BQuality text,
