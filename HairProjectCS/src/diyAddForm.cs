@@ -174,6 +174,8 @@ namespace HairProjectCS
                     //先写入图片，写入失败则不添加记录
                     try
                     {
+                        // This writes the displayed image, which is the cropped one when
+                        // cropping was used.
                         picShiWu.Image.Save(sTargetPath);
                     }
                     catch
@@ -199,21 +201,6 @@ namespace HairProjectCS
                     // when the insert does not succeed.
                     if (count > 0)
                     {
-                        //判断物理路径下文件是否存在
-                        try
-                        {
-                            if (!File.Exists(sTargetPath))
-                            {
-                                // This writes the displayed image, which is the cropped one when
-                                // cropping was used.
-                                picShiWu.Image.Save(sTargetPath);
-                            }
-                        }
-                        catch
-                        {
-
-                        }
-
                         MessageBox.Show("添加成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.Close();
                     }
