@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // CSkin.Fakes (CSkin.Fakes) over the stand-ins for CSkin and the Fakes runtime (stubs/CSkin, stubs/Fakes).
+    // CSkin.Fakes over the stand-ins for CSkin and the Fakes runtime (stubs/CSkin, stubs/Fakes).
     public class CCWinTests
     {
         // The form's own constructor reaches overridden members before a test can set anything on the
