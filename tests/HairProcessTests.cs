@@ -64,6 +64,7 @@ namespace Tests
         {
             var r = new HairProcess().SelDye(Fill(12, Grey), 6, 6, 3, 0, 0, 255, 255, 100);
             Assert.Equal(Color.FromArgb(255, 0, 0, 255), r.GetPixel(9, 6));
+            Assert.Equal(Color.FromArgb(255, 0, 0, 255), r.GetPixel(9, 8)); // the outer ring's last pixels too
             Assert.Equal(155, r.GetPixel(8, 6).A);
             Assert.Equal(0, r.GetPixel(6, 6).A);
             Assert.Equal(Grey, r.GetPixel(10, 6));
@@ -73,9 +74,11 @@ namespace Tests
         public void SelDye_WithDegreeBuildsANewBitmapAndLeavesTheSourceAlone()
         {
             var b = Fill(30, Grey);
-            var r = new HairProcess().SelDye(b, 15, 15, 10, 5, 0, 255, 0);
-            Assert.Equal(new Size(20, 20), r.Size);
+            var r = new HairProcess().SelDye(b, 15, 15, 1, 5, 0, 255, 0);  // 9 points, one per pixel
+            Assert.Equal(new Size(3, 3), r.Size);
             Assert.Equal(Color.FromArgb(51, 0, 255, 0), r.GetPixel(0, 0));
+            Assert.Equal(255, r.GetPixel(0, 1).A);                        // alpha doubles up to 255
+            Assert.Equal(Color.FromArgb(255, 0, 255, 0), r.GetPixel(2, 2)); // the centre, last
             Assert.Equal(Grey, b.GetPixel(15, 15));
         }
 

@@ -234,7 +234,9 @@ namespace HairProjectDLL
         private Point[,] CircleCoordinate(int x, int y, int radius)
         {
             int r, m;
-            int n = (int)(6.2831852 * radius);
+            // Ring r holds every pixel whose distance rounds down to r, so it reaches out to r + 1:
+            // more pixels than its circumference 2πr, never more than 8(r + 1).
+            int n = 8 * (radius + 1);
             Point[,] circle = new Point[radius + 1, n];
             // An empty slot is recognised by (0,0). Readers stop at the first such slot, so a real
             // pixel at (0,0) also reads as the end of its ring.
@@ -314,7 +316,7 @@ namespace HairProjectDLL
             int hard = 255;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
-            int n = (int)(6.2831852 * radius);
+            int n = 8 * (radius + 1);
             Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
             try
             {
@@ -392,7 +394,7 @@ namespace HairProjectDLL
             int ring, i, m;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
-            int n = (int)(6.2831852 * radius);
+            int n = 8 * (radius + 1);
             Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
             try
             {
@@ -429,8 +431,9 @@ namespace HairProjectDLL
         }
 
         /// <summary>
-        /// Builds a separate 2r × 2r bitmap and leaves bm untouched. Points are written one after
-        /// another in ring order, not at their own coordinates.
+        /// Builds a separate (2r + 1) × (2r + 1) bitmap, room for every point of the disc, and leaves
+        /// bm untouched. Points are written one after another in ring order, not at their own
+        /// coordinates.
         /// </summary>
         public unsafe Bitmap SelDye(Bitmap bm, int MouseLX, int MouseLY, int radius, int degree, byte red, byte green, byte blue)
         {
@@ -443,15 +446,15 @@ namespace HairProjectDLL
             int ring, i, m;
             // 0 ~ radius 有radius+1的层次
             int rank = 0;
-            int w = 2 * radius;
-            int h = 2 * radius;
+            int w = 2 * radius + 1;
+            int h = 2 * radius + 1;
             byte o = (byte)(255 / degree);
-            int n = (int)(6.2831852 * radius);
+            int n = 8 * (radius + 1);
             Point[,] circle = this.CircleCoordinate(MouseLX, MouseLY, radius);
 
 
             Bitmap bitmap = new Bitmap(w, h);
-            BitmapData data = bitmap.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            BitmapData data = bitmap.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
             //图片指针
             byte* ptr = (byte*)data.Scan0;
             // Row padding is skipped once per ring, not once per row of pixels.
@@ -471,7 +474,7 @@ namespace HairProjectDLL
                         *(ptr + 1) = green;
                         *(ptr + 2) = red;
                         *(ptr + 3) = o;
-                        ptr += Context.BPP; o += o;
+                        ptr += Context.BPP; o = (byte)Math.Min(255, o + o);
                     }
                 }
                 ptr += nOff;
