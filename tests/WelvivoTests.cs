@@ -82,9 +82,14 @@ namespace Tests
         }
 
         [Fact]
-        public void GetDeviceList_ShowsTheAttachedDevice()
+        public void GetDeviceList_ShowsTheAttachedDevice_AndFailsWithoutAdb()
         {
             Assert.Matches(@"List of devices attached\s+\S+\tdevice", adb.GetDeviceList());
+            string dir = Path.GetDirectoryName(typeof(ADBTools).Assembly.Location);
+            string[] exes = { dir + "\\tools\\adb.exe", Path.Combine(dir, "tools", "adb.exe") }; // Mono starts either
+            foreach (string exe in exes) File.Move(exe, exe + ".off");
+            try { Assert.Throws<Exception>(() => adb.GetDeviceList()); }
+            finally { foreach (string exe in exes) File.Move(exe + ".off", exe); }
         }
 
         [Fact]

@@ -120,8 +120,9 @@ namespace welvivo.common
                    throw e;
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                throw new Exception(e.Message,e);
             }
             finally
             {
