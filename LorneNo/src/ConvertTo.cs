@@ -12,7 +12,7 @@ namespace LorneNo
 		/// 数值数据转换成中文大写金额
 		/// </summary>
 		/// <param name="A_Money">数值数据</param>
-		public static string MoneyToCNStr(float A_Money)
+		public static string MoneyToCNStr(double A_Money)
 		{
 			try
 			{
