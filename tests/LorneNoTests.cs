@@ -75,6 +75,8 @@ namespace Tests
             Assert.Equal("负伍元零陆分", ConvertTo.MoneyToCNStr(-5.06f));
             Assert.Equal("壹拾万零伍佰元整", ConvertTo.MoneyToCNStr(100500f));
             Assert.Equal("壹佰贰拾叁万肆仟伍佰陆拾柒元捌角玖分", ConvertTo.MoneyToCNStr(1234567.89));
+            Assert.EndsWith("567.89", ConvertTo.NumberToString(1234567.89));
+            Assert.EndsWith("567.89", ConvertTo.NumberToString1(1234567.89));
             Assert.Equal("贰零贰肆", ConvertTo.NumToCNStr(2024));
         }
 

@@ -364,7 +364,7 @@ namespace LorneNo
         /// <summary>
         /// 转换金额格式
         /// </summary>
-        public static string NumberToString(float A_value)
+        public static string NumberToString(double A_value)
         {
             try
             {
@@ -379,7 +379,7 @@ namespace LorneNo
         /// <summary>
         /// 转换金额格式
         /// </summary>
-        public static string NumberToString1(float A_value)
+        public static string NumberToString1(double A_value)
         {
             try
             {
